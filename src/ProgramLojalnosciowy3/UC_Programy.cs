@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using elmeTia;
-using elmeTia.SzybkieFiltry;
 using DevExpress.XtraBars;
 using ProgramLojalnosciowy3.ProgramLojalnosciowy;
+using Frm_Program = ProgramLojalnosciowy3.ProgramLojalnosciowy.Frm_Program;
 
 namespace ProgramLojalnosciowy3
 {

@@ -71,7 +71,7 @@ namespace ProgramLojalnosciowy3.Nagroda
             this.InitializeComponent();
             // The grid layout is loaded after InitializeComponent because the columns must exist
             // first.
-            this.vrcGrid = new Warianty.Cl_Wariant(3, Cl_Wspolna.vrsUzytkownikId);
+            this.vrcGrid = new elmeTia.Warianty.Cl_Wariant(3, Cl_Wspolna.vrsUzytkownikId);
             this.vrcGrid.Zaladuj(this.grcNagrody);
             this.vrcModulNazwa = "Spis nagród";
         }
@@ -268,14 +268,14 @@ namespace ProgramLojalnosciowy3.Nagroda
             this.groupControl1.BeginInit();
             this.groupControl1.SuspendLayout();
             this.grcNagrody.BeginInit();
-            this.zzs_loh_PobierzNagrodaListaBindingSource.BeginInit();
+            ((ISupportInitialize)this.zzs_loh_PobierzNagrodaListaBindingSource).BeginInit();
             this.dS_Nagroda.BeginInit();
             this.grvNagrody.BeginInit();
             this.layoutControl1.BeginInit();
             this.layoutControl1.SuspendLayout();
             this.frintPulaPunktow.Properties.BeginInit();
             this.barManager1.BeginInit();
-            this.zzslojPobierzPuleBindingSource.BeginInit();
+            ((ISupportInitialize)this.zzslojPobierzPuleBindingSource).BeginInit();
             this.dS_Pula.BeginInit();
             this.imageButtonsItem.BeginInit();
             this.lookUpEdit1.Properties.BeginInit();
@@ -567,14 +567,14 @@ namespace ProgramLojalnosciowy3.Nagroda
             this.groupControl1.EndInit();
             this.groupControl1.ResumeLayout(false);
             this.grcNagrody.EndInit();
-            this.zzs_loh_PobierzNagrodaListaBindingSource.EndInit();
+            ((ISupportInitialize)this.zzs_loh_PobierzNagrodaListaBindingSource).EndInit();
             this.dS_Nagroda.EndInit();
             this.grvNagrody.EndInit();
             this.layoutControl1.EndInit();
             this.layoutControl1.ResumeLayout(false);
             this.frintPulaPunktow.Properties.EndInit();
             this.barManager1.EndInit();
-            this.zzslojPobierzPuleBindingSource.EndInit();
+            ((ISupportInitialize)this.zzslojPobierzPuleBindingSource).EndInit();
             this.dS_Pula.EndInit();
             this.imageButtonsItem.EndInit();
             this.lookUpEdit1.Properties.EndInit();

@@ -1,0 +1,57 @@
+// Stands in for the accounting system's COM automation (Sfera): a warehouse document with its positions.
+using System;
+using System.Collections.Generic;
+
+namespace InsERT
+{
+    public class SuDokument
+    {
+        public string Typ { get; private set; }
+        public int MagazynId { get; private set; }
+        public object KontrahentId;
+        public DateTime DataWystawienia;
+        public string Wystawil, Podtytul;
+        public Pozycje Pozycje { get; private set; }
+
+        internal SuDokument(string typ, int magazynId)
+        {
+            Typ = typ;
+            MagazynId = magazynId;
+            Pozycje = new Pozycje();
+        }
+
+        /// <summary>Checks the document as saving would; a simulation writes nothing to the database.</summary>
+        public void ZapiszSymulacja()
+        {
+            if (MagazynId <= 0) throw new InvalidOperationException("Nie wybrano magazynu");
+            if (Typ == "WZ" && KontrahentId == null) throw new InvalidOperationException("Dokument WZ wymaga kontrahenta");
+            if (Pozycje.Liczba == 0) throw new InvalidOperationException("Dokument nie ma pozycji");
+            foreach (SuPozycja p in Pozycje.Lista)
+                if (p.IloscJm <= 0) throw new InvalidOperationException("Ilość pozycji musi być większa od 0");
+        }
+
+        /// <summary>Printing needs the accounting system's print engine and a printer, neither of which exists here: does nothing.</summary>
+        public void Drukuj(bool dialog) { }
+    }
+
+    public class Pozycje
+    {
+        internal readonly List<SuPozycja> Lista = new List<SuPozycja>();
+
+        public int Liczba { get { return Lista.Count; } }
+
+        /// <summary>Adds a position for the goods item (tw_Id) with quantity 1; returns the SuPozycja.</summary>
+        public object Dodaj(object towarId)
+        {
+            SuPozycja p = new SuPozycja { TowarId = Convert.ToInt32(towarId), IloscJm = 1 };
+            Lista.Add(p);
+            return p;
+        }
+    }
+
+    public class SuPozycja
+    {
+        public int TowarId;
+        public decimal IloscJm;
+    }
+}

@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ProgramLojalnosciowy.Tests
+{
+    /// <summary>
+    /// Wspólne narzędzia testów: świeża baza stand-inu, odpowiedzi na komunikaty, obsługa okien modalnych.
+    /// </summary>
+    static class Wspolne
+    {
+        public static readonly List<string> Komunikaty = new List<string>();
+        static readonly Queue<DialogResult> vrcOdpowiedzi = new Queue<DialogResult>();
+
+        public static string Katalog
+        {
+            get { return Path.GetDirectoryName(typeof(Wspolne).Assembly.Location); }
+        }
+
+        public static string CiagPolaczenia
+        {
+            get
+            {
+                string lrcPort = Environment.GetEnvironmentVariable("SQLSTANDIN_PORT");
+                return "Data Source=127.0.0.1" + (string.IsNullOrEmpty(lrcPort) ? "" : "," + lrcPort)
+                    + ";Initial Catalog=firma_demo;Persist Security Info=True;User ID=sa;Password=Haslo123";
+            }
+        }
+
+        /// <summary>
+        /// Odtwarza bazy stand-inu od nowa i kieruje na nie program; komunikaty dostają odpowiedź OK/Tak.
+        /// </summary>
+        public static void SwiezaBaza()
+        {
+            string lrcKorzen = Katalog;
+            while (!File.Exists(Path.Combine(lrcKorzen, "stubs", "SqlServer", "start.sh")))
+                lrcKorzen = Path.GetDirectoryName(lrcKorzen);
+            Process lrcSkrypt = Process.Start(new ProcessStartInfo("bash", "stubs/SqlServer/start.sh --reset")
+            { WorkingDirectory = lrcKorzen, UseShellExecute = false, RedirectStandardOutput = true });
+            lrcSkrypt.StandardOutput.ReadToEnd();
+            lrcSkrypt.WaitForExit();
+            Assert(lrcSkrypt.ExitCode == 0, "start.sh --reset");
+            SqlConnection.ClearAllPools();
+            elmeTia.Cl_Wspolna.vrsCiagPolaczenia = CiagPolaczenia;
+            ProgramLojalnosciowy3.Properties.Settings.Default["elmeTiaConnectionString"] = CiagPolaczenia;
+            Odpowiadaj();
+        }
+
+        /// <summary>
+        /// Kolejne komunikaty dostają podane odpowiedzi, a po nich OK/Tak; każdy tekst trafia do Komunikaty.
+        /// </summary>
+        public static void Odpowiadaj(params DialogResult[] vrpOdpowiedzi)
+        {
+            Komunikaty.Clear();
+            vrcOdpowiedzi.Clear();
+            foreach (DialogResult lrcOdp in vrpOdpowiedzi) vrcOdpowiedzi.Enqueue(lrcOdp);
+            XtraMessageBox.TestAnswer = (tekst, tytul, przyciski, ikona) =>
+            {
+                Komunikaty.Add(tekst);
+                if (vrcOdpowiedzi.Count > 0) return vrcOdpowiedzi.Dequeue();
+                return przyciski == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+            };
+        }
+
+        /// <summary>
+        /// Gdy otworzy się okno typu T (np. modalne okno z ShowDialog), wykonuje na nim akcję, raz.
+        /// </summary>
+        public static void GdyOtwarte<T>(Action<T> vrpAkcja) where T : Form
+        {
+            EventHandler lrcObsluga = null;
+            lrcObsluga = (s, e) =>
+            {
+                foreach (Form lrcOkno in Application.OpenForms)
+                {
+                    if (lrcOkno is T && lrcOkno.Visible)
+                    {
+                        Application.Idle -= lrcObsluga;
+                        vrpAkcja((T)lrcOkno);
+                        return;
+                    }
+                }
+            };
+            Application.Idle += lrcObsluga;
+        }
+
+        /// <summary>
+        /// Prywatne pole formularza lub panelu (kontrolki z pliku Designer).
+        /// </summary>
+        public static T Pole<T>(object vrpObiekt, string vrpNazwa)
+        {
+            for (Type lrcTyp = vrpObiekt.GetType(); lrcTyp != null; lrcTyp = lrcTyp.BaseType)
+            {
+                FieldInfo lrcPole = lrcTyp.GetField(vrpNazwa, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (lrcPole != null) return (T)lrcPole.GetValue(vrpObiekt);
+            }
+            throw new ArgumentException(vrpNazwa);
+        }
+
+        /// <summary>
+        /// Wywołuje prywatną metodę (np. obsługę zdarzenia) tak, jak robi to program.
+        /// </summary>
+        public static object Wywolaj(object vrpObiekt, string vrpNazwa, params object[] vrpArgumenty)
+        {
+            for (Type lrcTyp = vrpObiekt.GetType(); lrcTyp != null; lrcTyp = lrcTyp.BaseType)
+            {
+                MethodInfo lrcMetoda = lrcTyp.GetMethod(vrpNazwa, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (lrcMetoda != null) return lrcMetoda.Invoke(vrpObiekt, vrpArgumenty);
+            }
+            throw new ArgumentException(vrpNazwa);
+        }
+
+        /// <summary>
+        /// Uruchamia kod okien na osobnym wątku STA (własna kolejka komunikatów: Application.Exit programu nie
+        /// kończy pętli następnych testów) i przekazuje jego wyjątek.
+        /// </summary>
+        public static void NaWatku(Action vrpAkcja)
+        {
+            Exception lrcBlad = null;
+            System.Threading.Thread lrcWatek = new System.Threading.Thread(() =>
+            {
+                try { vrpAkcja(); }
+                catch (Exception lrcWyjatek) { lrcBlad = lrcWyjatek; }
+            });
+            lrcWatek.SetApartmentState(System.Threading.ApartmentState.STA);
+            lrcWatek.Start();
+            lrcWatek.Join();
+            if (lrcBlad != null) throw new Exception(lrcBlad.Message, lrcBlad);
+        }
+
+        /// <summary>
+        /// Zamyka okno dialogowe wyboru pliku, gdy się otworzy (Mono pokazuje je jako zwykły formularz).
+        /// </summary>
+        public static void AnulujWyborPliku()
+        {
+            EventHandler lrcObsluga = null;
+            lrcObsluga = (s, e) =>
+            {
+                foreach (Form lrcOkno in Application.OpenForms)
+                {
+                    if (lrcOkno.Visible && lrcOkno.GetType().Namespace == "System.Windows.Forms" && lrcOkno.Modal)
+                    {
+                        Application.Idle -= lrcObsluga;
+                        lrcOkno.DialogResult = DialogResult.Cancel;
+                        return;
+                    }
+                }
+            };
+            Application.Idle += lrcObsluga;
+        }
+
+        static void Assert(bool vrpWarunek, string vrpOpis)
+        {
+            if (!vrpWarunek) throw new InvalidOperationException(vrpOpis);
+        }
+    }
+}
