@@ -13,6 +13,6 @@ rc=${PIPESTATUS[0]}
 python3 - <<'PY' || rc=1
 import xml.etree.ElementTree as E
 a = E.parse('/tmp/xunit-wyniki.xml').getroot().find('assembly')
-print('%s passed, %s failed' % (a.get('passed'), int(a.get('failed')) + int(a.get('errors'))))
+print('%s passed, %s failed' % (a.get('passed', 0), int(a.get('failed', 0)) + int(a.get('errors', 0))))
 PY
 exit $rc

@@ -60,7 +60,9 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { }
         bool vrcCaption = true;
-        public bool ShowCaption { get { return vrcCaption; } set { vrcCaption = value; Invalidate(); } }
+        public bool ShowCaption { get { return vrcCaption; } set { vrcCaption = value; PerformLayout(); Invalidate(); } }
+        // Client area as in the designer files: below a 22 px caption band, 2 px border.
+        public override Rectangle DisplayRectangle => new Rectangle(2, vrcCaption ? 22 : 2, Math.Max(0, Width - 4), Math.Max(0, Height - (vrcCaption ? 24 : 4)));
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -251,6 +253,7 @@ namespace DevExpress.XtraEditors
         object vrcVal;
         bool vrcBusy;
         IList vrcRows;
+        BindingSource vrcBs;
         ComboBox Box => (ComboBox)vrcIn;
         public LookUpEdit() : base(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DrawMode = DrawMode.OwnerDrawFixed }, new RepositoryItemLookUpEdit())
         {
@@ -287,6 +290,7 @@ namespace DevExpress.XtraEditors
             for (int k = 0; vrcRows != null && k < vrcRows.Count && i < 0; k++) if (vrcVal != null && Data.Eq(Properties.KeyOf(vrcRows[k]), vrcVal)) i = k;
             vrcBusy = true;
             Box.SelectedIndex = i;
+            if (i >= 0 && vrcBs != null) vrcBs.Position = i;
             Box.Invalidate();
             vrcBusy = false;
         }
@@ -295,6 +299,8 @@ namespace DevExpress.XtraEditors
             RepositoryItemLookUpEdit p = Properties;
             if (p == null) return;
             vrcRows = p.Rows();
+            // A bound BindingSource's Position follows the selected row and the other way round (as its CurrencyManager does for a ComboBox).
+            if (vrcBs != vrcRows) { if (vrcBs != null) vrcBs.PositionChanged -= OnPosition; vrcBs = vrcRows as BindingSource; if (vrcBs != null) vrcBs.PositionChanged += OnPosition; }
             Box.Enabled = !p.ReadOnly;
             Box.MaxDropDownItems = Math.Max(1, Math.Min(100, p.DropDownRows));
             if (p.PopupWidth > 0) Box.DropDownWidth = p.PopupWidth;
@@ -304,6 +310,8 @@ namespace DevExpress.XtraEditors
             vrcBusy = false;
             Sync();
         }
+        // Position changes made by a list change (before the rows are shown again) are not selections.
+        void OnPosition(object s, EventArgs e) { if (!vrcBusy && vrcBs.Position >= 0 && vrcBs.Count == Box.Items.Count) ItemIndex = vrcBs.Position; }
     }
 }
 

@@ -187,7 +187,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int FocusedRowHandle
         {
             get { return RowCount == 0 || vrcBs.Position < 0 ? GridControl.InvalidRowHandle : vrcBs.Position; }
-            set { if (value >= 0 && value < RowCount) vrcBs.Position = value; }
+            // Mono's DataGridView throws while scrolling to the new row when it has no room to show one.
+            set { if (value >= 0 && value < RowCount) try { vrcBs.Position = value; } catch (ArgumentOutOfRangeException) when (vrcGrid.DisplayedRowCount(false) == 0) { } }
         }
         public List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.vrcIndex).ToList();
         public bool IsValidRowHandle(int h) { return h >= 0 && h < RowCount; }

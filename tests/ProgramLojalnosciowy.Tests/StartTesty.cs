@@ -26,7 +26,7 @@ namespace ProgramLojalnosciowy.Tests
                     Wspolne.AnulujWyborPliku();
                     Wspolne.GdyOtwarte<Frm_Start2>(f => { lrcOtwarte = true; f.Close(); });
                     Wspolne.Wywolaj(lrcGlowna, "Frm_Glowna_Load", lrcGlowna, EventArgs.Empty);
-                });
+                }, true);
             }
             finally
             {

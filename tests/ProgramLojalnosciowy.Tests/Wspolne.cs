@@ -116,22 +116,44 @@ namespace ProgramLojalnosciowy.Tests
             throw new ArgumentException(vrpNazwa);
         }
 
+        static readonly System.Collections.Concurrent.BlockingCollection<Action> vrcZadania = new System.Collections.Concurrent.BlockingCollection<Action>();
+        static System.Threading.Thread vrcWatekOkien;
+
         /// <summary>
-        /// Uruchamia kod okien na osobnym wątku STA (własna kolejka komunikatów: Application.Exit programu nie
-        /// kończy pętli następnych testów) i przekazuje jego wyjątek.
+        /// Uruchamia kod okien na jednym stałym wątku STA (Mono przekazuje wywołania okien przez wątek, na którym
+        /// powstała pierwsza kontrolka), a z vrpKonczyProgram = true na osobnym wątku: Application.Exit programu
+        /// zostawia w kolejce wątku komunikat zakończenia, który zamknąłby następne okna modalne.
         /// </summary>
-        public static void NaWatku(Action vrpAkcja)
+        public static void NaWatku(Action vrpAkcja, bool vrpKonczyProgram = false)
         {
+            if (vrcWatekOkien == null)
+                vrcWatekOkien = Watek(() => { foreach (Action lrcZadanie in vrcZadania.GetConsumingEnumerable()) lrcZadanie(); });
             Exception lrcBlad = null;
-            System.Threading.Thread lrcWatek = new System.Threading.Thread(() =>
+            Action lrcAkcja = () =>
             {
                 try { vrpAkcja(); }
                 catch (Exception lrcWyjatek) { lrcBlad = lrcWyjatek; }
-            });
-            lrcWatek.SetApartmentState(System.Threading.ApartmentState.STA);
-            lrcWatek.Start();
-            lrcWatek.Join();
+                // Okna pozostawione przez test (także po nieudanej asercji) nie przechodzą do następnego.
+                foreach (Form lrcOkno in new System.Collections.ArrayList(Application.OpenForms)) lrcOkno.Dispose();
+            };
+            if (vrpKonczyProgram)
+                Watek(lrcAkcja).Join();
+            else
+                using (System.Threading.ManualResetEventSlim lrcKoniec = new System.Threading.ManualResetEventSlim())
+                {
+                    vrcZadania.Add(() => { lrcAkcja(); lrcKoniec.Set(); });
+                    lrcKoniec.Wait();
+                }
             if (lrcBlad != null) throw new Exception(lrcBlad.Message, lrcBlad);
+        }
+
+        static System.Threading.Thread Watek(Action vrpAkcja)
+        {
+            System.Threading.Thread lrcWatek = new System.Threading.Thread(() => vrpAkcja());
+            lrcWatek.SetApartmentState(System.Threading.ApartmentState.STA);
+            lrcWatek.IsBackground = true;
+            lrcWatek.Start();
+            return lrcWatek;
         }
 
         /// <summary>

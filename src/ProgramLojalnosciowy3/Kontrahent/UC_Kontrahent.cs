@@ -128,6 +128,14 @@ namespace ProgramLojalnosciowy3.Kontrahent
             PokazNagrody();
         }
 
+        /// <summary>
+        /// Wydania zajmuja 2/5 wysokosci panelu, tak aby obie siatki zawsze mialy miejsce na wiersze.
+        /// </summary>
+        private void UC_Kontrahent_Resize(object sender, EventArgs e)
+        {
+            groupControl2.Height = Height * 2 / 5;
+        }
+
         private void grvKontrahenci_RowCountChanged(object sender, EventArgs e)
         {
             tblRekordow.Caption = "Rekordów: " + grvKontrahenci.RowCount;

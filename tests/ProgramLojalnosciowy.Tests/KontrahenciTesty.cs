@@ -1,0 +1,70 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ProgramLojalnosciowy3.Kontrahent;
+using Xunit;
+
+namespace ProgramLojalnosciowy.Tests
+{
+    /// <summary>
+    /// Zadanie 7: kontrahenci z punktami, wydanie nagród i nagrody jednego wydania.
+    /// </summary>
+    public class KontrahenciTesty
+    {
+        static void WydajZPuliPromo(Frm_WydajNagrode vrpOkno, int vrpIleRazyZaznacz)
+        {
+            Wspolne.Pole<LookUpEdit>(vrpOkno, "frintPula").ItemIndex = 1;
+            for (int i = 0; i < vrpIleRazyZaznacz; i++)
+                Wspolne.Wywolaj(vrpOkno, "btnZaznacz_Click", null, EventArgs.Empty);
+            Wspolne.Wywolaj(vrpOkno, "btnWydaj_Click", null, EventArgs.Empty);
+            if (vrpOkno.DialogResult == DialogResult.None) vrpOkno.DialogResult = DialogResult.Cancel;
+        }
+
+        [Fact]
+        public void WydanieNagrod_ZapisujeWpisIObnizaPunkty()
+        {
+            Wspolne.SwiezaBaza();
+            Wspolne.NaWatku(() =>
+            {
+                UC_Kontrahent lrcPanel = ProgramyTesty.Panel(new UC_Kontrahent());
+                ProgramyTesty.Wybierz(Wspolne.Pole<GridView>(lrcPanel, "grvKontrahenci"), "kh_Symbol", "ALFA");
+                GridView lrcWydania = Wspolne.Pole<GridView>(lrcPanel, "grvWydania");
+                Assert.Equal(0, lrcWydania.RowCount);
+
+                // ALFA ma 15 punktów w puli PROMO: kubek (10) i czekolada (5) mieszczą się w nich.
+                Wspolne.GdyOtwarte<Frm_WydajNagrode>(f =>
+                {
+                    Wspolne.Pole<LookUpEdit>(f, "frintPula").ItemIndex = 1;
+                    Assert.Equal("15", Wspolne.Pole<LabelControl>(f, "lblPunkty").Text);
+                    WydajZPuliPromo(f, 1);
+                });
+                Wspolne.Wywolaj(lrcPanel, "btnWydajNagrode_Click", null, EventArgs.Empty);
+                Assert.Equal(new string[0], Wspolne.Komunikaty);
+                Assert.Equal(0, ProgramyTesty.PunktyKontrahenta(1, 2));
+                Assert.Equal(1, lrcWydania.RowCount);
+                Assert.Equal(15, lrcWydania.GetRowCellValue(0, lrcWydania.Columns["dz_punkty"]));
+
+                // Brak punktów na kolejne nagrody; nic nie zaznaczone.
+                Wspolne.GdyOtwarte<Frm_WydajNagrode>(f => WydajZPuliPromo(f, 1));
+                Wspolne.Wywolaj(lrcPanel, "btnWydajNagrode_Click", null, EventArgs.Empty);
+                Wspolne.GdyOtwarte<Frm_WydajNagrode>(f => WydajZPuliPromo(f, 0));
+                Wspolne.Wywolaj(lrcPanel, "btnWydajNagrode_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "Suma punktów za wybrane nagrody jest wyższa niż ilość punktów kontrahenta", "Należy wybrać przynajmniej jedną nagrodę" }, Wspolne.Komunikaty);
+                Assert.Equal(1, lrcWydania.RowCount);
+
+                // Nagrody tego wydania.
+                int lrcIle = 0;
+                Wspolne.GdyOtwarte<Frm_WydaneNagrody>(f =>
+                {
+                    lrcIle = Wspolne.Pole<GridView>(f, "grvNagrody").RowCount;
+                    Assert.Equal("PROMO", Wspolne.Pole<LabelControl>(f, "lblPula").Text);
+                    f.Close();
+                });
+                Wspolne.Wywolaj(lrcPanel, "btnPokazNagrody_Click", null, EventArgs.Empty);
+                Assert.Equal(2, lrcIle);
+                lrcPanel.FindForm().Close();
+            });
+        }
+    }
+}
