@@ -27,8 +27,8 @@ namespace ProgramLojalnosciowy.Tests
             Wspolne.SwiezaBaza();
             Wspolne.NaWatku(() =>
             {
-                UC_Kontrahent lrcPanel = ProgramyTesty.Panel(new UC_Kontrahent());
-                ProgramyTesty.Wybierz(Wspolne.Pole<GridView>(lrcPanel, "grvKontrahenci"), "kh_Symbol", "ALFA");
+                UC_Kontrahent lrcPanel = Wspolne.Panel(new UC_Kontrahent());
+                Wspolne.Wybierz(Wspolne.Pole<GridView>(lrcPanel, "grvKontrahenci"), "kh_Symbol", "ALFA");
                 GridView lrcWydania = Wspolne.Pole<GridView>(lrcPanel, "grvWydania");
                 Assert.Equal(0, lrcWydania.RowCount);
 
@@ -41,7 +41,7 @@ namespace ProgramLojalnosciowy.Tests
                 });
                 Wspolne.Wywolaj(lrcPanel, "btnWydajNagrode_Click", null, EventArgs.Empty);
                 Assert.Equal(new string[0], Wspolne.Komunikaty);
-                Assert.Equal(0, ProgramyTesty.PunktyKontrahenta(1, 2));
+                Assert.Equal(0, Wspolne.PunktyKontrahenta(1, 2));
                 Assert.Equal(1, lrcWydania.RowCount);
                 Assert.Equal(15, lrcWydania.GetRowCellValue(0, lrcWydania.Columns["dz_punkty"]));
 
@@ -65,6 +65,27 @@ namespace ProgramLojalnosciowy.Tests
                 Assert.Equal(2, lrcIle);
                 lrcPanel.FindForm().Close();
             });
+        }
+
+        [Fact]
+        public void WydanieZeSfera_BladDokumentuMagazynowegoNieZatrzymujeWpisu()
+        {
+            Wspolne.SwiezaBaza();
+            new elmeTia.Administracja.Cl_Parametr().Zapisz("Sfera", "Tak");
+            elmeTia.Cl_Wspolna.vrsUzytkownikNazwaSub = "Kowalski Jan";
+            elmeTia.Cl_Wspolna.vrsUzytkownikHasloSub = new InsERT.Dodatki().Szyfruj("jan123");
+            Wspolne.NaWatku(() =>
+            {
+                ProgramLojalnosciowy3.Kontrahent.DS_Kontrahent lrcDane = new ProgramLojalnosciowy3.Kontrahent.DS_Kontrahent();
+                new ProgramLojalnosciowy3.Kontrahent.DS_KontrahentTableAdapters.zzs_loh_PobierzKontrahentPunktListaTableAdapter().Fill(lrcDane.zzs_loh_PobierzKontrahentPunktLista);
+                Frm_WydajNagrode lrcOkno = new Frm_WydajNagrode();
+                lrcOkno.KontrahentRow = (DS_Kontrahent.zzs_loh_PobierzKontrahentPunktListaRow)lrcDane.zzs_loh_PobierzKontrahentPunktLista.Rows[0];
+                Wspolne.GdyOtwarte<Frm_WydajNagrode>(f => WydajZPuliPromo(f, 1));
+                Assert.Equal(DialogResult.OK, lrcOkno.ShowDialog());
+            });
+            // Pod Mono Marshal.ReleaseComObject odrzuca obiekty stand-inu Sfery: jeden komunikat błędu, wpis zostaje.
+            Assert.Single(Wspolne.Komunikaty);
+            Assert.Equal(0, Wspolne.PunktyKontrahenta(1, 2));
         }
     }
 }

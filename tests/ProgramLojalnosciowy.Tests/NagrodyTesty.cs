@@ -17,7 +17,7 @@ namespace ProgramLojalnosciowy.Tests
         {
             Wspolne.GdyOtwarte<elmeTia.Towar.Frm_TowarWybor>(t =>
             {
-                ProgramyTesty.Wybierz(Wspolne.Pole<GridView>(t, "grvTowar"), "tw_symbol", vrpSymbol);
+                Wspolne.Wybierz(Wspolne.Pole<GridView>(t, "grvTowar"), "tw_symbol", vrpSymbol);
                 Wspolne.Wywolaj(t, "btnWybierz_Click", null, EventArgs.Empty);
             });
         }
@@ -28,7 +28,7 @@ namespace ProgramLojalnosciowy.Tests
             Wspolne.SwiezaBaza();
             Wspolne.NaWatku(() =>
             {
-                UC_NagrodaSpis lrcPanel = ProgramyTesty.Panel(new UC_NagrodaSpis());
+                UC_NagrodaSpis lrcPanel = Wspolne.Panel(new UC_NagrodaSpis());
                 GridView lrcNagrody = Wspolne.Pole<GridView>(lrcPanel, "grvNagrody");
                 Assert.Equal(2, lrcNagrody.RowCount);
 
@@ -50,7 +50,7 @@ namespace ProgramLojalnosciowy.Tests
                 Assert.Equal(3, lrcNagrody.RowCount);
 
                 Wspolne.Odpowiadaj();
-                ProgramyTesty.Wybierz(lrcNagrody, "symbol", "SLO-02");
+                Wspolne.Wybierz(lrcNagrody, "symbol", "SLO-02");
                 Wspolne.GdyOtwarte<Frm_EdytujNagrode>(f =>
                 {
                     Assert.Equal("Baton orzechowy", Wspolne.Pole<TextEdit>(f, "txtNazwa").Text);
@@ -61,7 +61,7 @@ namespace ProgramLojalnosciowy.Tests
                 });
                 Wspolne.Wywolaj(lrcPanel, "btnEdytujNagrode_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "Ilość punktów musi być różna od 0", "Nagroda została zmieniona" }, Wspolne.Komunikaty);
-                ProgramyTesty.Wybierz(lrcNagrody, "symbol", "SLO-02");
+                Wspolne.Wybierz(lrcNagrody, "symbol", "SLO-02");
                 Assert.Equal(40, lrcNagrody.GetRowCellValue(lrcNagrody.FocusedRowHandle, lrcNagrody.Columns["na_punkty"]));
 
                 Wspolne.Odpowiadaj();
@@ -79,7 +79,7 @@ namespace ProgramLojalnosciowy.Tests
             Wspolne.SwiezaBaza();
             Wspolne.NaWatku(() =>
             {
-                ProgramLojalnosciowy3.UC_Programy lrcPanel = ProgramyTesty.Panel(new ProgramLojalnosciowy3.UC_Programy());
+                ProgramLojalnosciowy3.UC_Programy lrcPanel = Wspolne.Panel(new ProgramLojalnosciowy3.UC_Programy());
                 GridView lrcPolityki = Wspolne.Pole<GridView>(lrcPanel, "grvPolityki");
                 int lrcIlePolityk = lrcPolityki.RowCount;
                 Assert.True(lrcIlePolityk > 0);
@@ -95,7 +95,7 @@ namespace ProgramLojalnosciowy.Tests
                 Wspolne.Wywolaj(lrcPanel, "btnPowielProgram_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "Podany symbol już istnieje", "Program został powielony" }, Wspolne.Komunikaty);
                 GridView lrcProgramy = Wspolne.Pole<GridView>(lrcPanel, "grvProgram");
-                ProgramyTesty.Wybierz(lrcProgramy, "prl_symbol", "KAWA2026");
+                Wspolne.Wybierz(lrcProgramy, "prl_symbol", "KAWA2026");
                 Assert.Equal((short)0, lrcProgramy.GetRowCellValue(lrcProgramy.FocusedRowHandle, lrcProgramy.Columns["prl_stan"]));
                 Assert.Equal(lrcIlePolityk, lrcPolityki.RowCount);
                 lrcPanel.FindForm().Close();

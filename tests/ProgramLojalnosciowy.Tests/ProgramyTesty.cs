@@ -14,30 +14,6 @@ namespace ProgramLojalnosciowy.Tests
     /// </summary>
     public class ProgramyTesty
     {
-        /// <summary>
-        /// Pokazuje panel w oknie (jak Frm_Glowna), co uruchamia jego Load.
-        /// </summary>
-        public static T Panel<T>(T vrpPanel) where T : Control
-        {
-            Form lrcOkno = new Form { Size = new System.Drawing.Size(1100, 750) };
-            vrpPanel.Dock = DockStyle.Fill;
-            lrcOkno.Controls.Add(vrpPanel);
-            lrcOkno.Show();
-            Application.DoEvents();
-            return vrpPanel;
-        }
-
-        /// <summary>
-        /// Ustawia fokus grida na wierszu, którego kolumna ma daną wartość.
-        /// </summary>
-        public static void Wybierz(GridView vrpWidok, string vrpKolumna, object vrpWartosc)
-        {
-            int lrcWiersz = vrpWidok.LocateByValue(0, vrpWidok.Columns[vrpKolumna], vrpWartosc);
-            Assert.True(lrcWiersz >= 0, vrpKolumna + " = " + vrpWartosc);
-            vrpWidok.FocusedRowHandle = lrcWiersz;
-            Application.DoEvents();
-        }
-
         static void WypelnijProgram(Frm_Program vrpOkno, string vrpSymbol)
         {
             Wspolne.Pole<TextEdit>(vrpOkno, "txtSymbol").Text = vrpSymbol;
@@ -52,23 +28,13 @@ namespace ProgramLojalnosciowy.Tests
             Wspolne.Pole<ComboBoxEdit>(vrpOkno, "frintOgraniczenie").SelectedIndex = 0;
         }
 
-        public static int PunktyKontrahenta(int vrpKhId, int vrpPulaId)
-        {
-            ProgramLojalnosciowy3.Kontrahent.DS_Kontrahent lrcDane = new ProgramLojalnosciowy3.Kontrahent.DS_Kontrahent();
-            new ProgramLojalnosciowy3.Kontrahent.DS_KontrahentTableAdapters.zzs_loh_PobierzKontrahentPunktPulaTableAdapter().Fill(lrcDane.zzs_loh_PobierzKontrahentPunktPula, vrpKhId);
-            foreach (ProgramLojalnosciowy3.Kontrahent.DS_Kontrahent.zzs_loh_PobierzKontrahentPunktPulaRow lrcWiersz in lrcDane.zzs_loh_PobierzKontrahentPunktPula)
-                if (lrcWiersz.kp_pu_id == vrpPulaId) return lrcWiersz.kp_punkty;
-            return 0;
-        }
-
-
         [Fact]
         public void ProgramIPolityka_OdDodaniaDoDezaktywacji()
         {
             Wspolne.SwiezaBaza();
             Wspolne.NaWatku(() =>
             {
-                UC_Programy lrcPanel = Panel(new UC_Programy());
+                UC_Programy lrcPanel = Wspolne.Panel(new UC_Programy());
                 GridView lrcProgramy = Wspolne.Pole<GridView>(lrcPanel, "grvProgram");
 
                 // Dodanie programu: zajęty symbol zostaje odrzucony, wolny zapisany.
@@ -83,7 +49,7 @@ namespace ProgramLojalnosciowy.Tests
                 Wspolne.Wywolaj(lrcPanel, "btnDodajProgram_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "Czy chcesz kontynuować mimo ostrzeżeń?", "Podany symbol już istnieje", "Czy chcesz kontynuować mimo ostrzeżeń?", "Program został zapisany" }, Wspolne.Komunikaty);
                 Assert.Equal(2, lrcProgramy.RowCount);
-                Wybierz(lrcProgramy, "prl_symbol", "KAWA2026");
+                Wspolne.Wybierz(lrcProgramy, "prl_symbol", "KAWA2026");
 
                 // Edycja programu (bez polityk: tryb 1).
                 Wspolne.Odpowiadaj();
@@ -104,7 +70,7 @@ namespace ProgramLojalnosciowy.Tests
                     {
                         Wspolne.GdyOtwarte<elmeTia.Towar.Frm_TowarWybor>(t =>
                         {
-                            Wybierz(Wspolne.Pole<GridView>(t, "grvTowar"), "tw_symbol", "KAW-01");
+                            Wspolne.Wybierz(Wspolne.Pole<GridView>(t, "grvTowar"), "tw_symbol", "KAW-01");
                             Wspolne.Wywolaj(t, "btnWybierz_Click", null, EventArgs.Empty);
                         });
                         Wspolne.Wywolaj(f, "btnWybierzTowar_Click", null, EventArgs.Empty);
@@ -128,7 +94,7 @@ namespace ProgramLojalnosciowy.Tests
                 Wspolne.Wywolaj(lrcPanel, "btnPrzeliczPunkty_Click", null, EventArgs.Empty);
                 Assert.Equal("Punkty zostały przeliczone", Wspolne.Komunikaty[2]);
                 // ALFA (grupa Sklepy, stały klient) kupiła KAW-01 z magazynu 1 za 300 + 120 + 600 zł netto.
-                Assert.Equal(50, PunktyKontrahenta(1, 1));
+                Assert.Equal(50, Wspolne.PunktyKontrahenta(1, 1));
                 Wspolne.Odpowiadaj();
                 Wspolne.Wywolaj(lrcPanel, "btnZatwierdzDezaktywuj_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "Program został dezaktywowany" }, Wspolne.Komunikaty);

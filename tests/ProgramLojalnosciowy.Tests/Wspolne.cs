@@ -6,6 +6,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -176,6 +177,40 @@ namespace ProgramLojalnosciowy.Tests
             };
             Application.Idle += lrcObsluga;
         }
+
+        /// <summary>
+        /// Pokazuje panel w oknie (jak Frm_Glowna), co uruchamia jego Load.
+        /// </summary>
+        public static T Panel<T>(T vrpPanel) where T : Control
+        {
+            Form lrcOkno = new Form { Size = new System.Drawing.Size(1100, 750) };
+            vrpPanel.Dock = DockStyle.Fill;
+            lrcOkno.Controls.Add(vrpPanel);
+            lrcOkno.Show();
+            Application.DoEvents();
+            return vrpPanel;
+        }
+
+        /// <summary>
+        /// Ustawia fokus grida na wierszu, którego kolumna ma daną wartość.
+        /// </summary>
+        public static void Wybierz(GridView vrpWidok, string vrpKolumna, object vrpWartosc)
+        {
+            int lrcWiersz = vrpWidok.LocateByValue(0, vrpWidok.Columns[vrpKolumna], vrpWartosc);
+            Assert(lrcWiersz >= 0, vrpKolumna + " = " + vrpWartosc);
+            vrpWidok.FocusedRowHandle = lrcWiersz;
+            Application.DoEvents();
+        }
+
+        public static int PunktyKontrahenta(int vrpKhId, int vrpPulaId)
+        {
+            ProgramLojalnosciowy3.Kontrahent.DS_Kontrahent lrcDane = new ProgramLojalnosciowy3.Kontrahent.DS_Kontrahent();
+            new ProgramLojalnosciowy3.Kontrahent.DS_KontrahentTableAdapters.zzs_loh_PobierzKontrahentPunktPulaTableAdapter().Fill(lrcDane.zzs_loh_PobierzKontrahentPunktPula, vrpKhId);
+            foreach (ProgramLojalnosciowy3.Kontrahent.DS_Kontrahent.zzs_loh_PobierzKontrahentPunktPulaRow lrcWiersz in lrcDane.zzs_loh_PobierzKontrahentPunktPula)
+                if (lrcWiersz.kp_pu_id == vrpPulaId) return lrcWiersz.kp_punkty;
+            return 0;
+        }
+
 
         static void Assert(bool vrpWarunek, string vrpOpis)
         {
