@@ -8,8 +8,8 @@ create table zzs_loh_Pula (pu_id serial primary key, pu_symbol varchar(20) not n
 
 -- Programy: prl_stan 0 niezatwierdzony, 1 zatwierdzony, 2 dezaktywowany; prl_platnikodbiorca false płatnik, true odbiorca;
 -- prl_ograniczenietyp 0 towar, 1 grupa towarów, 2 brak; prl_grk_id/prl_ckh_id/prl_mag_id puste lub 0: bez ograniczenia
-create table zzs_loh_Program (prl_id serial primary key, prl_nazwa varchar(100) not null, prl_symbol varchar(20) not null unique,
- prl_opis varchar(500), prl_stan smallint not null default 0, prl_mag_id int, prl_grk_id int, prl_ckh_id int,
+create table zzs_loh_Program (prl_id serial primary key, prl_nazwa varchar(100) not null, prl_symbol varchar(30) not null unique,
+ prl_opis varchar(255), prl_stan smallint not null default 0, prl_mag_id int, prl_grk_id int, prl_ckh_id int,
  prl_pu_id int references zzs_loh_Pula, prl_platnikodbiorca boolean not null default false, prl_dataod timestamp, prl_datado timestamp,
  prl_ograniczenietyp int not null default 0, prl_ograniczenietypnazwa varchar(50), prl_wartoscdok numeric(19,4) not null default 0,
  prl_kategoriadok int, prl_politykazmiana boolean not null default false, prl_timestamp timestamp not null default now());
@@ -18,7 +18,7 @@ create table zzs_loh_Program (prl_id serial primary key, prl_nazwa varchar(100) 
 -- po_rodzaj/po_rodzajogr false wartość, true ilość; po_cena false netto, true brutto
 create table zzs_loh_Polityka (po_id serial primary key, po_prl_id int not null references zzs_loh_Program,
  po_tw_id int not null, po_grt_id int not null, po_rodzaj boolean not null, po_rodzajnazwa varchar(50), po_cena boolean not null,
- po_cenanazwa varchar(50), po_wartosc numeric(19,4) not null check (po_wartosc > 0), po_punkty int not null,
+ po_cenanazwa varchar(50), po_wartosc numeric(19,4) not null, po_punkty int not null,
  po_rodzajogr boolean not null, po_rodzajogrnazwa varchar(50), po_wartoscogr numeric(19,4) not null default 0);
 
 create table zzs_loh_Nagroda (na_id serial primary key, na_pu_id int not null references zzs_loh_Pula, na_tw_id int not null,
@@ -135,10 +135,11 @@ select count(*)::int from d $$;
 create function zzs_loh_PrzeliczPunkty(ProgramId int) returns int language sql as $$
 delete from zzs_loh_Naliczenie where nl_prl_id = ProgramId;
 insert into zzs_loh_Naliczenie (nl_prl_id, nl_kh_id, nl_pu_id, nl_punkty)
-select ProgramId, kh, pu, sum(case when ogr >= po_wartoscogr then floor(s / po_wartosc)::int * po_punkty else 0 end) from (
- select k.kh_Id kh, p.prl_pu_id pu, o.po_wartosc, o.po_punkty, o.po_wartoscogr,
-  sum(case when o.po_rodzaj then b.ob_Ilosc when o.po_cena then b.ob_WartBrutto else b.ob_WartNetto end) s,
-  sum(case when o.po_rodzajogr then b.ob_Ilosc when o.po_cena then b.ob_WartBrutto else b.ob_WartNetto end) ogr
+select ProgramId, kh, pu, sum(pkt) from (
+ select k.kh_Id kh, p.prl_pu_id pu,
+  case when sum(case when o.po_rodzajogr then b.ob_Ilosc when o.po_cena then b.ob_WartBrutto else b.ob_WartNetto end) >= o.po_wartoscogr
+   then floor(sum(case when o.po_rodzaj then b.ob_Ilosc when o.po_cena then b.ob_WartBrutto else b.ob_WartNetto end) / o.po_wartosc)::int
+    * o.po_punkty else 0 end pkt
  from zzs_loh_Program p
  join dok__Dokument d on d.dok_Typ in (2, 21) and d.dok_DataWyst >= p.prl_dataod and d.dok_DataWyst < p.prl_datado + interval '1 day'
   and coalesce(p.prl_mag_id, 0) in (0, d.dok_MagId) and d.dok_WartBrutto >= p.prl_wartoscdok
@@ -150,7 +151,7 @@ select ProgramId, kh, pu, sum(case when ogr >= po_wartoscogr then floor(s / po_w
  where p.prl_id = ProgramId and coalesce(p.prl_grk_id, 0) in (0, k.kh_IdGrupa)
   and (coalesce(p.prl_ckh_id, 0) = 0 or exists (select 1 from kh_CechaKh where ck_IdKhnt = k.kh_Id and ck_IdCecha = p.prl_ckh_id))
  group by k.kh_Id, p.prl_id, o.po_id) x
-group by kh, pu having sum(case when ogr >= po_wartoscogr then floor(s / po_wartosc)::int * po_punkty else 0 end) > 0;
+group by kh, pu having sum(pkt) > 0;
 update zzs_loh_Program set prl_politykazmiana = false, prl_timestamp = now() where prl_id = ProgramId;
 select count(*)::int from zzs_loh_Naliczenie where nl_prl_id = ProgramId $$;
 
@@ -193,15 +194,8 @@ returns table(kp_kh_id int, kp_pu_id int, pu_symbol varchar, kp_punkty int) lang
 $$ select KhId, pu_id, pu_symbol, coalesce(kp_punkty, 0) from zzs_loh_Pula
  left join zzs_loh_KontrahentPunkty on kp_pu_id = pu_id and kp_kh_id = KhId order by pu_id $$;
 
-create function zzs_loh_DodajWpisDoDziennika(Data timestamp, PulaId int, KhId int, Punkty int) returns int language plpgsql as $$
-declare vrlId int;
-begin
- if Punkty > coalesce((select kp_punkty from zzs_loh_KontrahentPunkty where kp_kh_id = KhId and kp_pu_id = PulaId), 0) then
-  raise exception 'Kontrahent nie ma wystarczającej liczby punktów w tej puli';
- end if;
- insert into zzs_loh_Dziennik (dz_data, dz_pu_id, dz_kh_id, dz_punkty) values (Data, PulaId, KhId, Punkty) returning dz_id into vrlId;
- return vrlId;
-end $$;
+create function zzs_loh_DodajWpisDoDziennika(Data timestamp, PulaId int, KhId int, Punkty int) returns int language sql as
+$$ insert into zzs_loh_Dziennik (dz_data, dz_pu_id, dz_kh_id, dz_punkty) values (Data, PulaId, KhId, Punkty) returning dz_id $$;
 
 create function zzs_loh_ZapiszNagrodeDoDziennika(DzId int, NaId int) returns int language sql as $$
 with n as (insert into zzs_loh_DziennikNagroda (dn_dz_id, dn_na_id, dn_tw_id, dn_punkty)
@@ -227,9 +221,10 @@ with u as (update zzs_loh_Parametr set pa_wartosc = Wartosc where pa_nazwa = Naz
 create function zzs_loh_PobierzWarianty(Grid int, UzId int) returns table(wa_id int, wa_nazwa varchar, wa_uklad text) language sql as
 $$ select wa_id, wa_nazwa, wa_uklad from zzs_loh_Wariant where wa_grid = Grid and wa_uz_id = UzId order by wa_nazwa $$;
 
+-- Nadpisany wariant dostaje nowe wa_id: największe wa_id ma wariant zapisany ostatnio (Cl_Wariant.Zaladuj).
 create function zzs_loh_ZapiszWariant(Grid int, UzId int, Nazwa varchar, Uklad text) returns int language sql as $$
 insert into zzs_loh_Wariant (wa_grid, wa_uz_id, wa_nazwa, wa_uklad) values (Grid, UzId, Nazwa, Uklad)
-on conflict (wa_grid, wa_uz_id, wa_nazwa) do update set wa_uklad = excluded.wa_uklad returning wa_id $$;
+on conflict (wa_grid, wa_uz_id, wa_nazwa) do update set wa_uklad = excluded.wa_uklad, wa_id = excluded.wa_id returning wa_id $$;
 
 create function zzs_loh_UsunWariant(WariantId int) returns int language sql as
 $$ delete from zzs_loh_Wariant where wa_id = WariantId; select 1 $$;

@@ -89,7 +89,7 @@ namespace ProgramLojalnosciowy3
     /// </summary>
     public class Cl_MenedzerAdapterow
     {
-        public enum UpdateOrderOption { InsertUpdateDelete, UpdateInsertDelete }
+        public enum UpdateOrderOption { InsertUpdateDelete }
 
         public bool BackupDataSetBeforeUpdate { get; set; }
         public IDbConnection Connection { get; set; }

@@ -3,8 +3,8 @@ namespace ProgramLojalnosciowy3.Properties
     internal sealed partial class Settings
     {
         /// <summary>
-        /// Mono's settings provider leaves connection-string settings at their default, so the value is taken from
-        /// the connectionStrings section of the config file.
+        /// Pod Mono ustawienie typu ciąg połączenia zostaje przy wartości domyślnej, więc wartość jest brana z sekcji
+        /// connectionStrings pliku config.
         /// </summary>
         protected override void OnSettingsLoaded(object sender, System.Configuration.SettingsLoadedEventArgs e)
         {

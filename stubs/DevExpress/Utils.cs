@@ -1,5 +1,4 @@
 // Stands in for the DevExpress WinForms suite: DevExpress.Utils, XtraPrinting and XtraReports.UI on System.Windows.Forms.
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -7,9 +6,9 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum HorzAlignment { Default, Near }
+    public enum VertAlignment { Default, Top }
+    public enum FormatType { None, Numeric, DateTime }
 
     // Shared helpers: reading/writing a bound item's field and comparing key values.
     internal static class Data
@@ -32,9 +31,6 @@ namespace DevExpress.Utils
         internal System.Action Changed;
         public void AddRange(T[] items) { foreach (T i in items) Items.Add(i); Changed?.Invoke(); }
         protected override void InsertItem(int i, T v) { base.InsertItem(i, v); Changed?.Invoke(); }
-        protected override void SetItem(int i, T v) { base.SetItem(i, v); Changed?.Invoke(); }
-        protected override void RemoveItem(int i) { base.RemoveItem(i); Changed?.Invoke(); }
-        protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(); }
     }
 
     public class FormatInfo
@@ -52,13 +48,11 @@ namespace DevExpress.Utils
     {
         public bool UseFont { get; set; }
         public bool UseBackColor { get; set; }
-        public bool UseForeColor { get; set; }
         public bool UseTextOptions { get; set; }
     }
 
     public class TextOptions
     {
-        public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
     }
 
@@ -66,31 +60,21 @@ namespace DevExpress.Utils
     {
         public Font Font { get; set; }
         public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
     }
 
     // Serialized images of an ImageCollection (null in the resources: the images are blank placeholders).
-    public class ImageCollectionStreamer
-    {
-        public List<Image> Images = new List<Image>();
-    }
+    public class ImageCollectionStreamer { }
 
     public class ImageCollection : Component, ISupportInitialize
     {
-        public ImageCollection() { }
         public ImageCollection(IContainer c) { c?.Add(this); }
         // The WinForms image list that buttons, bars and nav bars show.
         public ImageList ImageList { get; } = new ImageList { ColorDepth = ColorDepth.Depth32Bit };
         public ImageCollectionImages Images => new ImageCollectionImages(ImageList);
         public Size ImageSize { get { return ImageList.ImageSize; } set { ImageList.ImageSize = value; } }
-        ImageCollectionStreamer vrcStream;
-        public ImageCollectionStreamer ImageStream
-        {
-            get { return vrcStream; }
-            set { vrcStream = value; if (value != null) foreach (Image i in value.Images) ImageList.Images.Add(i); }
-        }
+        public ImageCollectionStreamer ImageStream { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -99,9 +83,6 @@ namespace DevExpress.Utils
     {
         readonly ImageList vrcList;
         internal ImageCollectionImages(ImageList l) { vrcList = l; }
-        public int Count => vrcList.Images.Count;
-        public Image this[int i] => vrcList.Images[i];
-        public void Add(Image i) { vrcList.Images.Add(i); }
         // Names an image; missing images (blank resource stream) get a blank placeholder.
         public void SetKeyName(int i, string name)
         {
@@ -115,14 +96,12 @@ namespace DevExpress.XtraPrinting
 {
     public class TextExportOptions
     {
-        public TextExportOptions() { }
         public TextExportOptions(string separator) { Separator = separator; }
-        public string Separator { get; set; } = "\t";
-        public System.Text.Encoding Encoding { get; set; } = System.Text.Encoding.UTF8;
+        public string Separator { get; set; }
     }
 }
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XtraReport : Component { }
+    internal static class UINamespace { }
 }

@@ -9,33 +9,28 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
-    [Flags] public enum BarCanDockStyle { None = 0, Left = 1, Top = 2, Right = 4, Bottom = 8, All = 15 }
-    [Flags] public enum BarLinkUserDefines { None = 0, PaintStyle = 1, KeyTip = 2 }
-    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
+    public enum BarDockStyle { None, Top, Bottom }
+    public enum BarCanDockStyle { None, Bottom }
+    public enum BarLinkUserDefines { PaintStyle, KeyTip }
+    public enum BarItemPaintStyle { Standard, CaptionGlyph }
     public enum BarItemLinkAlignment { Default, Left, Right }
-    public enum BarStaticItemSize { None, Content, Spring }
+    public enum BarStaticItemSize { None, Content }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class ItemClickEventArgs : EventArgs
-    {
-        public ItemClickEventArgs(BarItem item) { Item = item; }
-        public BarItem Item { get; private set; }
-    }
+    public class ItemClickEventArgs : EventArgs { }
 
     public class LinkPersistInfo
     {
         public LinkPersistInfo(BarItem item) : this(item, false) { }
         public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; Visible = true; }
-        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle) : this(item) { PaintStyle = paintStyle; }
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle) : this(item) { }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string keyTip, bool beginGroup, bool visible, bool mostRecentlyUsed,
             int width, Image glyph, BarItemPaintStyle paintStyle, string keyTipA, string keyTipB) : this(item, beginGroup)
-        { Visible = visible; PaintStyle = paintStyle; }
+        { Visible = visible; }
         public BarItem Item { get; private set; }
         public bool BeginGroup { get; set; }
         public bool Visible { get; set; }
-        public BarItemPaintStyle PaintStyle { get; set; }
 
         // Puts the links' views into a tool strip item list (menu items when menu is true).
         internal static void Fill(ToolStripItemCollection list, IEnumerable<LinkPersistInfo> links, bool menu)
@@ -71,7 +66,6 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
         public int ImageIndex { get; set; } = -1;
         public BarItemLinkAlignment Alignment { get; set; }
-        public BarManager Manager { get; internal set; }
         public string Caption { get { return caption; } set { caption = value; foreach (ToolStripItem v in Views) v.Text = value; } }
         public string Hint { get { return hint; } set { hint = value; foreach (ToolStripItem v in Views) v.ToolTipText = value; } }
         public event ItemClickEventHandler ItemClick;
@@ -79,7 +73,7 @@ namespace DevExpress.XtraBars
         // Raises ItemClick as a click on any of the item's links does.
         public void PerformClick()
         {
-            if (ItemClick != null) ItemClick((object)Manager ?? this, new ItemClickEventArgs(this));
+            ItemClick?.Invoke(this, new ItemClickEventArgs());
         }
 
         protected abstract ToolStripItem Make(bool menu);
@@ -177,7 +171,7 @@ namespace DevExpress.XtraBars
         public BarCanDockStyle CanDockStyle { get; set; }
         public BarOptions OptionsBar { get; } = new BarOptions();
         public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
-        public BarManager Manager { get; internal set; }
+        internal BarManager Manager;
         // The tool strip showing the bar (MenuStrip, StatusStrip or ToolStrip); null until its manager is initialised.
         public ToolStrip Strip { get; internal set; }
 
@@ -229,10 +223,7 @@ namespace DevExpress.XtraBars
 
     public class BarItems : Collection<BarItem>
     {
-        readonly BarManager owner;
-        internal BarItems(BarManager owner) { this.owner = owner; }
         public void AddRange(BarItem[] items) { foreach (BarItem i in items) Add(i); }
-        protected override void InsertItem(int index, BarItem item) { item.Manager = owner; base.InsertItem(index, item); }
     }
 
     // A strip of the form's edge that holds the bars docked there.
@@ -255,11 +246,10 @@ namespace DevExpress.XtraBars
     {
         bool ready;
 
-        public BarManager() { Bars = new Bars(this); Items = new BarItems(this); }
-        public BarManager(IContainer container) : this() { container.Add(this); }
+        public BarManager(IContainer container) { Bars = new Bars(this); container.Add(this); }
 
-        public Bars Bars { get; private set; }
-        public BarItems Items { get; private set; }
+        public Bars Bars { get; }
+        public BarItems Items { get; } = new BarItems();
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public Control Form { get; set; }
         public object Images { get; set; }

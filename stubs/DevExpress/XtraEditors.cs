@@ -1,6 +1,4 @@
 // Stands in for the DevExpress WinForms suite: DevExpress.XtraEditors editors, buttons, panels, message box and error provider on System.Windows.Forms.
-// For XtraBars/XtraLayout: editors' and SimpleButton's StyleController is DevExpress.XtraEditors.IStyleController (LayoutControl implements it);
-// MenuManager (editors, GridControl) is plain object (a BarManager). ImageCollection.ImageList is the WinForms ImageList to show.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -14,22 +12,18 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     public interface IStyleController { }
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum ImageLocation { Default, MiddleCenter }
 
     public class XtraForm : Form { public AppearanceObject Appearance { get; } = new AppearanceObject(); }
-    public class XtraUserControl : UserControl { public AppearanceObject Appearance { get; } = new AppearanceObject(); }
+    public class XtraUserControl : UserControl { }
 
     public static class XtraMessageBox
     {
         // Set by tests only: answers instead of showing a window (text, caption, buttons, icon).
         public static Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> TestAnswer;
-        public static DialogResult Show(string text) => Show(text, "", MessageBoxButtons.OK, MessageBoxIcon.None);
-        public static DialogResult Show(string text, string caption) => Show(text, caption, MessageBoxButtons.OK, MessageBoxIcon.None);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons b) => Show(text, caption, b, MessageBoxIcon.None);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons b, MessageBoxIcon i) => Show(null, text, caption, b, i);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons b, MessageBoxIcon i)
+        public static DialogResult Show(string text, string caption, MessageBoxButtons b, MessageBoxIcon i)
         {
-            return TestAnswer != null ? TestAnswer(text, caption, b, i) : MessageBox.Show(owner, text, caption, b, i);
+            return TestAnswer != null ? TestAnswer(text, caption, b, i) : MessageBox.Show(text, caption, b, i);
         }
     }
 
@@ -51,7 +45,6 @@ namespace DevExpress.XtraEditors
         }
         public ImageLocation ImageLocation { get; set; }
         public IStyleController StyleController { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     public class GroupControl : GroupBox, ISupportInitialize
@@ -79,14 +72,12 @@ namespace DevExpress.XtraEditors
         public new BorderStyles BorderStyle
         {
             get { return vrcBorder; }
-            set { vrcBorder = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle; }
+            set { vrcBorder = value; base.BorderStyle = value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     public class ListBoxControl : ListBox, ISupportInitialize
     {
-        public IStyleController StyleController { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -193,7 +184,6 @@ namespace DevExpress.XtraEditors
             get { return Properties.Items.IndexOf(vrcVal); }
             set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
         }
-        public object SelectedItem { get { return SelectedIndex >= 0 ? vrcVal : null; } set { EditValue = value; } }
         public override string Text { get { return Convert.ToString(vrcVal); } set { if (vrcIn != null) EditValue = value; } }
         public override object EditValue
         {
@@ -218,7 +208,6 @@ namespace DevExpress.XtraEditors
         }
         internal override void Apply()
         {
-            if (Properties == null) return;
             vrcBusy = true;
             Box.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             Box.Enabled = !vrcProps.ReadOnly;
@@ -243,7 +232,7 @@ namespace DevExpress.XtraEditors
         internal override void Apply()
         {
             Box.AutoCheck = !vrcProps.ReadOnly;
-            if (Properties?.Caption != null) Box.Text = Properties.Caption;
+            if (Properties.Caption != null) Box.Text = Properties.Caption;
         }
     }
 
@@ -297,7 +286,6 @@ namespace DevExpress.XtraEditors
         internal override void Apply()
         {
             RepositoryItemLookUpEdit p = Properties;
-            if (p == null) return;
             vrcRows = p.Rows();
             // A bound BindingSource's Position follows the selected row and the other way round (as its CurrencyManager does for a ComboBox).
             if (vrcBs != vrcRows) { if (vrcBs != null) vrcBs.PositionChanged -= OnPosition; vrcBs = vrcRows as BindingSource; if (vrcBs != null) vrcBs.PositionChanged += OnPosition; }
@@ -317,31 +305,20 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, Minus, Plus, OK, Delete, Undo, Redo, Search, Clear }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum BorderStyles { NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
+    public enum ButtonPredefines { Combo }
+    public enum TextEditStyles { Standard, DisableTextEditor }
+    public enum BorderStyles { Style3D, Default }
 
+    // Look-only: the stand-in's editors show no editor buttons and list only the DisplayMember column.
     public class EditorButton
     {
         public EditorButton() { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo() { }
-        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
-        {
-            FieldName = fieldName; Caption = caption; Width = width; FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment;
-        }
-        public string FieldName { get; set; }
-        public string Caption { get; set; }
-        public int Width { get; set; }
-        public FormatType FormatType { get; set; }
-        public string FormatString { get; set; }
-        public bool Visible { get; set; } = true;
-        public HorzAlignment Alignment { get; set; }
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment) { }
     }
 
     public class MaskProperties { public string EditMask { get; set; } }
@@ -408,7 +385,6 @@ namespace DevExpress.XtraEditors.Repository
         IBindingList vrcWatched;
         string vrcDisplay = "", vrcValue = "";
         int vrcRows = 7, vrcWidth;
-        public RepositoryItemLookUpEdit() { TextEditStyle = TextEditStyles.DisableTextEditor; }
         public object DataSource { get { return vrcSource; } set { Set(ref vrcSource, value); } }
         public string DisplayMember { get { return vrcDisplay; } set { Set(ref vrcDisplay, value ?? ""); } }
         public string ValueMember { get { return vrcValue; } set { Set(ref vrcValue, value ?? ""); } }
@@ -440,7 +416,7 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Information, Warning, Critical }
+    public enum ErrorType { Warning, Critical }
 
     // Errors shown through WinForms ErrorProviders, one per error type (own icon).
     public class DXErrorProvider : Component, ISupportInitialize
@@ -448,7 +424,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         readonly Dictionary<Control, ErrorType> vrcErrors = new Dictionary<Control, ErrorType>();
         readonly Dictionary<Control, ErrorIconAlignment> vrcAlign = new Dictionary<Control, ErrorIconAlignment>();
         readonly Dictionary<ErrorType, ErrorProvider> vrcShow = new Dictionary<ErrorType, ErrorProvider>();
-        public DXErrorProvider() { }
         public DXErrorProvider(IContainer c) { c?.Add(this); }
         public ContainerControl ContainerControl { get; set; }
         ErrorProvider P(ErrorType t)
@@ -458,22 +433,19 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             {
                 vrcShow[t] = p = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
                 if (t == ErrorType.Warning) p.Icon = SystemIcons.Warning;
-                else if (t == ErrorType.Information) p.Icon = SystemIcons.Information;
             }
             return p;
         }
-        public void SetError(Control c, string text) { SetError(c, text, ErrorType.Default); }
         public void SetError(Control c, string text, ErrorType t)
         {
             foreach (ErrorProvider p in vrcShow.Values) p.SetError(c, "");
             vrcErrors.Remove(c);
-            if (string.IsNullOrEmpty(text) || t == ErrorType.None) return;
+            if (string.IsNullOrEmpty(text)) return;
             vrcErrors[c] = t;
             ErrorIconAlignment a;
             if (vrcAlign.TryGetValue(c, out a)) P(t).SetIconAlignment(c, a);
             P(t).SetError(c, text);
         }
-        public string GetError(Control c) { ErrorType t; return vrcErrors.TryGetValue(c, out t) ? P(t).GetError(c) : ""; }
         public void SetIconAlignment(Control c, ErrorIconAlignment a)
         {
             vrcAlign[c] = a;
@@ -482,9 +454,9 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         }
         public void ClearErrors()
         {
-            foreach (Control c in new List<Control>(vrcErrors.Keys)) SetError(c, null);
+            foreach (KeyValuePair<Control, ErrorType> e in vrcErrors) P(e.Value).SetError(e.Key, "");
+            vrcErrors.Clear();
         }
-        public bool HasErrors => vrcErrors.Count > 0;
         public bool HasErrorsOfType(ErrorType t) { return vrcErrors.ContainsValue(t); }
         public void BeginInit() { }
         public void EndInit() { }

@@ -42,7 +42,6 @@ namespace DevExpress.XtraGrid
             get { return vrcView; }
             set { vrcView = value; if (value != null && value.GridControl != this) value.GridControl = this; }
         }
-        public BaseView FocusedView => vrcView;
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public object MenuManager { get; set; }
@@ -51,7 +50,6 @@ namespace DevExpress.XtraGrid
         public void BeginInit() { ((ISupportInitialize)this).BeginInit(); }
         public void EndInit() { ((ISupportInitialize)this).EndInit(); }
         public void ShowPrintPreview() { View?.ShowPrintPreview(); }
-        public void ExportToText(string file) { ExportToText(file, new TextExportOptions()); }
         public void ExportToText(string file, TextExportOptions o) { View.ExportToText(file, o); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); View?.Rebuild(); }
         protected override void OnCellClick(DataGridViewCellEventArgs e) { base.OnCellClick(e); View?.Toggle(e.RowIndex, e.ColumnIndex); }
@@ -90,8 +88,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool Visible { get { return vrcIndex >= 0; } set { if (value != Visible) VisibleIndex = value ? int.MaxValue : -1; } }
         public ColumnOptions OptionsColumn { get; } = new ColumnOptions();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         internal string Head => vrcCaption != "" ? vrcCaption : vrcField;
         public override string ToString() { return Head; }
     }
@@ -100,15 +96,13 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowMove { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     public class GridColumnCollection : ItemCollection<GridColumn>
     {
-        // The column bound to that field (or of that name); null when there is none.
-        public GridColumn this[string fieldName] =>
-            this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) ?? this.FirstOrDefault(c => c.Name == fieldName);
+        // The column bound to that field; null when there is none.
+        public GridColumn this[string fieldName] => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
     }
 }
 
@@ -116,12 +110,7 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
-    public class FocusedRowChangedEventArgs : EventArgs
-    {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
-        public int PrevFocusedRowHandle { get; }
-        public int FocusedRowHandle { get; }
-    }
+    public class FocusedRowChangedEventArgs : EventArgs { }
 
     public abstract class BaseView : Component, ISupportInitialize
     {
@@ -153,7 +142,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableGroupPanelMenu { get; set; } = true;
         public bool ShowGroupSortSummaryItems { get; set; } = true;
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool MultiSelect { get; set; }
         public bool ShowAutoFilterRow { get; set; }
         public bool ShowGroupPanel { get; set; } = true;
         public bool ColumnAutoWidth { get; set; } = true;
@@ -194,11 +182,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool IsValidRowHandle(int h) { return h >= 0 && h < RowCount; }
         public object GetRow(int h) { return IsValidRowHandle(h) ? vrcBs[h] : null; }
         public DataRow GetDataRow(int h) { return (GetRow(h) as DataRowView)?.Row; }
-        public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
-        public object GetRowCellValue(int h, string fieldName) { return Data.Get(GetRow(h), fieldName); }
-        public object GetRowCellValue(int h, GridColumn c) { return c == null ? null : GetRowCellValue(h, c.FieldName); }
-        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
-        public object GetFocusedRowCellValue(GridColumn c) { return GetRowCellValue(FocusedRowHandle, c); }
+        public object GetRowCellValue(int h, GridColumn c) { return c == null ? null : Data.Get(GetRow(h), c.FieldName); }
         public string GetRowCellDisplayText(int h, GridColumn c) { return c.DisplayFormat.Format(GetRowCellValue(h, c)); }
         // First row from startRowHandle whose column holds the value; InvalidRowHandle when none.
         public int LocateByValue(int startRowHandle, GridColumn c, object value)
@@ -236,9 +220,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             int h = FocusedRowHandle;
             object r = GetDataRow(h) ?? GetRow(h);
             if (h == vrcLastHandle && r == vrcLastRow) return;
-            FocusedRowChangedEventArgs a = new FocusedRowChangedEventArgs(vrcLastHandle, h);
             vrcLastHandle = h; vrcLastRow = r;
-            FocusedRowChanged?.Invoke(this, a);
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs());
         }
 
         protected override void OnEndInit() { Order(null); }
@@ -308,7 +291,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             List<GridColumn> cols = VisibleColumns;
             Func<string, string> q = t => t.Contains(o.Separator) || t.Contains("\n") ? "\"" + t.Replace("\"", "\"\"") + "\"" : t;
-            using (StreamWriter w = new StreamWriter(file, false, o.Encoding))
+            using (StreamWriter w = new StreamWriter(file, false, Encoding.UTF8))
             {
                 w.WriteLine(string.Join(o.Separator, cols.Select(c => q(c.Head))));
                 for (int r = 0; r < RowCount; r++) w.WriteLine(string.Join(o.Separator, cols.Select(c => q(GetRowCellDisplayText(r, c)))));

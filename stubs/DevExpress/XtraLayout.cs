@@ -16,8 +16,6 @@ namespace DevExpress.XtraLayout.Utils
         public int Top { get; set; }
         public int Bottom { get; set; }
     }
-
-    public enum LayoutVisibility { Always, Never }
 }
 
 namespace DevExpress.XtraLayout.Helpers
@@ -27,7 +25,7 @@ namespace DevExpress.XtraLayout.Helpers
 
 namespace DevExpress.XtraLayout
 {
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+    public enum SizeConstraintsType { Default, Custom }
 
     public abstract class BaseLayoutItem : ISupportInitialize
     {
@@ -44,7 +42,6 @@ namespace DevExpress.XtraLayout
         public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public bool AllowHide { get; set; } = true;
-        public Utils.LayoutVisibility Visibility { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -85,7 +82,7 @@ namespace DevExpress.XtraLayout
         {
             if (Root != null)
                 foreach (Control c in Controls)
-                    c.Visible = Root.Items.OfType<LayoutControlItem>().Any(i => i.Control == c && i.Visibility != Utils.LayoutVisibility.Never);
+                    c.Visible = Root.Items.OfType<LayoutControlItem>().Any(i => i.Control == c);
             PerformLayout();
         }
 
@@ -101,7 +98,7 @@ namespace DevExpress.XtraLayout
 
         void Arrange()
         {
-            List<BaseLayoutItem> items = Root.Items.Where(i => i.Visibility != Utils.LayoutVisibility.Never).ToList();
+            List<BaseLayoutItem> items = Root.Items;
             Utils.Padding p = Root.Padding;
             int delta = ClientSize.Width - Root.Size.Width;
             float f = (float)(ClientSize.Width - p.Left - p.Right) / Math.Max(1, Root.Size.Width - p.Left - p.Right);
@@ -135,7 +132,7 @@ namespace DevExpress.XtraLayout
         {
             base.OnPaint(e);
             if (Root == null) return;
-            foreach (LayoutControlItem it in Root.Items.OfType<LayoutControlItem>().Where(i => i.TextVisible && i.Visibility != Utils.LayoutVisibility.Never))
+            foreach (LayoutControlItem it in Root.Items.OfType<LayoutControlItem>().Where(i => i.TextVisible))
                 TextRenderer.DrawText(e.Graphics, it.Text, Font, new Rectangle(it.Place.X, it.Place.Y, LabelWidth(it), it.Place.Height),
                     ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
         }

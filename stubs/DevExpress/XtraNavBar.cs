@@ -9,16 +9,12 @@ using System.Windows.Forms;
 namespace DevExpress.XtraNavBar
 {
     public enum NavBarDragDrop { Default, None }
-    public enum NavBarImage { Default, Large, Small }
-    public enum NavBarGroupStyle { Default, SmallIconsText, LargeIconsText, SmallIconsList, LargeIconsList }
+    public enum NavBarImage { Default, Small }
+    public enum NavBarGroupStyle { Default, LargeIconsText, LargeIconsList }
 
     public delegate void NavBarLinkEventHandler(object sender, NavBarLinkEventArgs e);
 
-    public class NavBarLinkEventArgs : EventArgs
-    {
-        public NavBarLinkEventArgs(NavBarItemLink link) { Link = link; }
-        public NavBarItemLink Link { get; private set; }
-    }
+    public class NavBarLinkEventArgs : EventArgs { }
 
     public class NavBarItem
     {
@@ -28,19 +24,13 @@ namespace DevExpress.XtraNavBar
         public event NavBarLinkEventHandler LinkClicked;
 
         // Raises LinkClicked as a click on the item's link does.
-        public void PerformClick() { Click(new NavBarItemLink(this)); }
-
-        internal void Click(NavBarItemLink link)
-        {
-            if (LinkClicked != null) LinkClicked(this, new NavBarLinkEventArgs(link));
-        }
+        public void PerformClick() { LinkClicked?.Invoke(this, new NavBarLinkEventArgs()); }
     }
 
     public class NavBarItemLink
     {
         public NavBarItemLink(NavBarItem item) { Item = item; }
         public NavBarItem Item { get; private set; }
-        public string Caption { get { return Item.Caption; } }
     }
 
     public class NavBarGroup
@@ -90,9 +80,9 @@ namespace DevExpress.XtraNavBar
                 y += 26;
                 foreach (NavBarItemLink l in g.ItemLinks)
                 {
-                    NavBarItemLink link = l;
-                    LinkLabel ll = new LinkLabel { Text = link.Caption, Bounds = new Rectangle(12, y, w - 12, 20), Anchor = head.Anchor, Tag = link };
-                    ll.LinkClicked += (s, e) => link.Item.Click(link);
+                    NavBarItem item = l.Item;
+                    LinkLabel ll = new LinkLabel { Text = item.Caption, Bounds = new Rectangle(12, y, w - 12, 20), Anchor = head.Anchor };
+                    ll.LinkClicked += (s, e) => item.PerformClick();
                     Controls.Add(ll);
                     y += 22;
                 }

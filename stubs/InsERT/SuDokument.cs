@@ -6,18 +6,17 @@ namespace InsERT
 {
     public class SuDokument
     {
-        public string Typ { get; private set; }
-        public int MagazynId { get; private set; }
+        readonly string Typ;
+        readonly int MagazynId;
         public object KontrahentId;
         public DateTime DataWystawienia;
         public string Wystawil, Podtytul;
-        public Pozycje Pozycje { get; private set; }
+        public Pozycje Pozycje { get; } = new Pozycje();
 
         internal SuDokument(string typ, int magazynId)
         {
             Typ = typ;
             MagazynId = magazynId;
-            Pozycje = new Pozycje();
         }
 
         /// <summary>Checks the document as saving would; a simulation writes nothing to the database.</summary>

@@ -32,14 +32,14 @@ create table kh_CechaKh (ck_IdKhnt int references kh__Kontrahent, ck_IdCecha int
 insert into kh_CechaKh values (1, 1), (2, 1), (2, 2), (3, 1), (4, 2);
 
 -- adr_TypAdresu 8: the company's own address; 1: a contractor's address (adr_IdObiektu = kh_Id).
-create table adr__Ewid (adr_Id serial primary key, adr_IdObiektu int, adr_TypAdresu int, adr_Nazwa varchar(255), adr_NIP varchar(20), adr_Miejscowosc varchar(50));
-insert into adr__Ewid (adr_IdObiektu, adr_TypAdresu, adr_Nazwa, adr_NIP, adr_Miejscowosc) values
- (null, 8, 'Hurtownia Demo Sp. z o.o.', '123-456-32-18', 'Warszawa'),
- (1, 1, 'Sklep Alfa Sp. z o.o.', '525-000-11-22', 'Warszawa'),
- (2, 1, 'Delikatesy Beta', '676-100-20-30', 'Kraków'),
- (3, 1, 'Kawiarnia Gamma', '951-200-30-40', 'Łódź'),
- (4, 1, 'Hurtownia Delta S.A.', '779-300-40-50', 'Poznań'),
- (5, 1, 'Sklep Omega', '894-400-50-60', 'Wrocław');
+create table adr__Ewid (adr_Id serial primary key, adr_IdObiektu int, adr_TypAdresu int, adr_Nazwa varchar(255), adr_NIP varchar(20));
+insert into adr__Ewid (adr_IdObiektu, adr_TypAdresu, adr_Nazwa, adr_NIP) values
+ (null, 8, 'Hurtownia Demo Sp. z o.o.', '123-456-32-18'),
+ (1, 1, 'Sklep Alfa Sp. z o.o.', '525-000-11-22'),
+ (2, 1, 'Delikatesy Beta', '676-100-20-30'),
+ (3, 1, 'Kawiarnia Gamma', '951-200-30-40'),
+ (4, 1, 'Hurtownia Delta S.A.', '779-300-40-50'),
+ (5, 1, 'Sklep Omega', '894-400-50-60');
 
 create table sl_GrupaTw (grt_Id int primary key, grt_Nazwa varchar(50));
 insert into sl_GrupaTw values (1, 'Kawa i herbata'), (2, 'Słodycze'), (3, 'Gadżety');
@@ -56,21 +56,21 @@ insert into tw__Towar values
  (8, 'GAD-02', 'Parasol firmowy', 'Składany, z logo', 3);
 
 -- dok_Typ: 2 sales invoice (FS), 21 receipt (PA), 1 purchase invoice (FZ, not a sale).
-create table dok__Dokument (dok_Id int primary key, dok_Typ int, dok_NrPelny varchar(30), dok_PlatnikId int references kh__Kontrahent,
+create table dok__Dokument (dok_Id int primary key, dok_Typ int, dok_PlatnikId int references kh__Kontrahent,
  dok_OdbiorcaId int references kh__Kontrahent, dok_DataWyst timestamp, dok_MagId int references sl_Magazyn,
- dok_WartNetto numeric(19,4) default 0, dok_WartBrutto numeric(19,4) default 0);
-insert into dok__Dokument (dok_Id, dok_Typ, dok_NrPelny, dok_PlatnikId, dok_OdbiorcaId, dok_DataWyst, dok_MagId) values
- (1, 2, 'FS 1/2024', 1, 1, '2024-03-10', 1),
- (2, 2, 'FS 2/2024', 2, 2, '2024-11-05', 1),
- (3, 2, 'FS 1/2025', 1, 3, '2025-02-14', 1),
- (4, 21, 'PA 1/2025', 3, 3, '2025-04-01', 1),
- (5, 1, 'FZ 1/2025', 4, 4, '2025-05-05', 1),
- (6, 2, 'FS 2/2025', 4, 4, '2025-06-20', 2),
- (7, 2, 'FS 3/2025', 2, 2, '2025-07-15', 1),
- (8, 2, 'FS 4/2025', 5, 5, '2025-09-30', 1),
- (9, 2, 'FS 5/2025', 1, 1, '2025-12-01', 1),
- (10, 2, 'FS 1/2026', 2, 1, '2026-01-20', 3),
- (11, 2, 'FS 2/2026', 3, 3, '2026-02-10', 1);
+ dok_WartBrutto numeric(19,4) default 0);
+insert into dok__Dokument (dok_Id, dok_Typ, dok_PlatnikId, dok_OdbiorcaId, dok_DataWyst, dok_MagId) values
+ (1, 2, 1, 1, '2024-03-10', 1),
+ (2, 2, 2, 2, '2024-11-05', 1),
+ (3, 2, 1, 3, '2025-02-14', 1),
+ (4, 21, 3, 3, '2025-04-01', 1),
+ (5, 1, 4, 4, '2025-05-05', 1),
+ (6, 2, 4, 4, '2025-06-20', 2),
+ (7, 2, 2, 2, '2025-07-15', 1),
+ (8, 2, 5, 5, '2025-09-30', 1),
+ (9, 2, 1, 1, '2025-12-01', 1),
+ (10, 2, 2, 1, '2026-01-20', 3),
+ (11, 2, 3, 3, '2026-02-10', 1);
 
 create table dok_Pozycja (ob_Id serial primary key, ob_DokHanId int references dok__Dokument, ob_TowId int references tw__Towar,
  ob_Ilosc numeric(19,4), ob_WartNetto numeric(19,4), ob_WartBrutto numeric(19,4));
@@ -81,8 +81,8 @@ select d, t, q, q * cena, round(q * cena * 1.23, 2) from (values
  (11, 6, 25), (11, 2, 6)) p(d, t, q)
 join (values (1, 60.00), (2, 25.00), (3, 15.00), (4, 5.00), (5, 2.50), (6, 8.00), (7, 12.00), (8, 30.00)) c(tc, cena) on tc = t
 order by d, t;
-update dok__Dokument set dok_WartNetto = s.n, dok_WartBrutto = s.b
-from (select ob_DokHanId, sum(ob_WartNetto) n, sum(ob_WartBrutto) b from dok_Pozycja group by ob_DokHanId) s where s.ob_DokHanId = dok_Id;
+update dok__Dokument set dok_WartBrutto = s.b
+from (select ob_DokHanId, sum(ob_WartBrutto) b from dok_Pozycja group by ob_DokHanId) s where s.ob_DokHanId = dok_Id;
 
 -- Host procedures the lookups fill from.
 create function sp_knt_CechaSlownikPobierz() returns table(ckh_Id int, ckh_Nazwa varchar) language sql as

@@ -88,6 +88,7 @@ namespace ProgramLojalnosciowy.Tests
                     }
                 }
             };
+            vrcObslugi.Add(lrcObsluga);
             Application.Idle += lrcObsluga;
         }
 
@@ -117,6 +118,7 @@ namespace ProgramLojalnosciowy.Tests
             throw new ArgumentException(vrpNazwa);
         }
 
+        static readonly List<EventHandler> vrcObslugi = new List<EventHandler>();
         static readonly System.Collections.Concurrent.BlockingCollection<Action> vrcZadania = new System.Collections.Concurrent.BlockingCollection<Action>();
         static System.Threading.Thread vrcWatekOkien;
 
@@ -128,23 +130,32 @@ namespace ProgramLojalnosciowy.Tests
         public static void NaWatku(Action vrpAkcja, bool vrpKonczyProgram = false)
         {
             if (vrcWatekOkien == null)
+            {
+                // Sterownik okien Mono powstaje na tym wątku, zanim jakikolwiek test otworzy okno.
                 vrcWatekOkien = Watek(() => { foreach (Action lrcZadanie in vrcZadania.GetConsumingEnumerable()) lrcZadanie(); });
+                NaWatku(Application.DoEvents);
+            }
             Exception lrcBlad = null;
             Action lrcAkcja = () =>
             {
                 try { vrpAkcja(); }
                 catch (Exception lrcWyjatek) { lrcBlad = lrcWyjatek; }
-                // Okna pozostawione przez test (także po nieudanej asercji) nie przechodzą do następnego.
+                // Okna i oczekujące obsługi pozostawione przez test (także po nieudanej asercji) nie przechodzą do następnego.
                 foreach (Form lrcOkno in new System.Collections.ArrayList(Application.OpenForms)) lrcOkno.Dispose();
+                foreach (EventHandler lrcObsluga in vrcObslugi) Application.Idle -= lrcObsluga;
+                vrcObslugi.Clear();
             };
             if (vrpKonczyProgram)
+            {
                 Watek(lrcAkcja).Join();
-            else
-                using (System.Threading.ManualResetEventSlim lrcKoniec = new System.Threading.ManualResetEventSlim())
-                {
-                    vrcZadania.Add(() => { lrcAkcja(); lrcKoniec.Set(); });
-                    lrcKoniec.Wait();
-                }
+                // Komunikat zakończenia trafia do kolejki wątku, który pierwszy otworzył okno: DoEvents go zdejmuje.
+                lrcAkcja = Application.DoEvents;
+            }
+            using (System.Threading.ManualResetEventSlim lrcKoniec = new System.Threading.ManualResetEventSlim())
+            {
+                vrcZadania.Add(() => { lrcAkcja(); lrcKoniec.Set(); });
+                lrcKoniec.Wait();
+            }
             if (lrcBlad != null) throw new Exception(lrcBlad.Message, lrcBlad);
         }
 
@@ -175,6 +186,7 @@ namespace ProgramLojalnosciowy.Tests
                     }
                 }
             };
+            vrcObslugi.Add(lrcObsluga);
             Application.Idle += lrcObsluga;
         }
 

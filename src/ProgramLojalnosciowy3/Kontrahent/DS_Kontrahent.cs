@@ -14,10 +14,10 @@ namespace ProgramLojalnosciowy3.Kontrahent
         public Cl_Tabela<zzs_loh_PobierzKontrahentPunktPulaRow> zzs_loh_PobierzKontrahentPunktPula { get; } = new Cl_Tabela<zzs_loh_PobierzKontrahentPunktPulaRow>(
             "zzs_loh_PobierzKontrahentPunktPula", "kp_kh_id:Int32 kp_pu_id:Int32 pu_symbol:String kp_punkty:Int32");
 
-        public Cl_Tabela<sp_knt_CechaSlownikPobierzRow> sp_knt_CechaSlownikPobierz { get; } = new Cl_Tabela<sp_knt_CechaSlownikPobierzRow>(
+        public Cl_Tabela<Cl_Wiersz> sp_knt_CechaSlownikPobierz { get; } = new Cl_Tabela<Cl_Wiersz>(
             "sp_knt_CechaSlownikPobierz", "ckh_Id:Int32 ckh_Nazwa:String");
 
-        public Cl_Tabela<sp_knt_GrupaSlownikPobierzRow> sp_knt_GrupaSlownikPobierz { get; } = new Cl_Tabela<sp_knt_GrupaSlownikPobierzRow>(
+        public Cl_Tabela<Cl_Wiersz> sp_knt_GrupaSlownikPobierz { get; } = new Cl_Tabela<Cl_Wiersz>(
             "sp_knt_GrupaSlownikPobierz", "grk_Id:Int32 grk_Nazwa:String");
 
         public Cl_Tabela<zzs_loh_PobierzDziennikKontrahentaRow> zzs_loh_PobierzDziennikKontrahenta { get; } = new Cl_Tabela<zzs_loh_PobierzDziennikKontrahentaRow>(
@@ -39,7 +39,6 @@ namespace ProgramLojalnosciowy3.Kontrahent
             public int kp_kh_id => Pole<int>();
             public string kh_Symbol => Pole<string>();
             public string adr_Nazwa => Pole<string>();
-            public int kp_punkty => Pole<int>();
         }
 
         public class zzs_loh_PobierzKontrahentPunktPulaRow : Cl_Wiersz
@@ -47,20 +46,6 @@ namespace ProgramLojalnosciowy3.Kontrahent
             public zzs_loh_PobierzKontrahentPunktPulaRow(DataRowBuilder vrpBudowa) : base(vrpBudowa) { }
             public int kp_pu_id => Pole<int>();
             public int kp_punkty => Pole<int>();
-        }
-
-        public class sp_knt_CechaSlownikPobierzRow : Cl_Wiersz
-        {
-            public sp_knt_CechaSlownikPobierzRow(DataRowBuilder vrpBudowa) : base(vrpBudowa) { }
-            public int ckh_Id => Pole<int>();
-            public string ckh_Nazwa => Pole<string>();
-        }
-
-        public class sp_knt_GrupaSlownikPobierzRow : Cl_Wiersz
-        {
-            public sp_knt_GrupaSlownikPobierzRow(DataRowBuilder vrpBudowa) : base(vrpBudowa) { }
-            public int grk_Id => Pole<int>();
-            public string grk_Nazwa => Pole<string>();
         }
 
         public class zzs_loh_PobierzDziennikKontrahentaRow : Cl_Wiersz

@@ -13,7 +13,7 @@ namespace ProgramLojalnosciowy3.Nagroda
         public Cl_Tabela<zzs_loh_PobierzNagrodyDoWydaniaRow> zzs_loh_PobierzNagrodyDoWydania { get; } = new Cl_Tabela<zzs_loh_PobierzNagrodyDoWydaniaRow>(
             "zzs_loh_PobierzNagrodyDoWydania", "na_id:Int32 tw_Id:Int32 tw_Symbol:String tw_Nazwa:String tw_Opis:String na_punkty:Int32 wydaj:Boolean");
 
-        public Cl_Tabela<zzs_loh_PobierzNagrodaDziennikRow> zzs_loh_PobierzNagrodaDziennik { get; } = new Cl_Tabela<zzs_loh_PobierzNagrodaDziennikRow>(
+        public Cl_Tabela<Cl_Wiersz> zzs_loh_PobierzNagrodaDziennik { get; } = new Cl_Tabela<Cl_Wiersz>(
             "zzs_loh_PobierzNagrodaDziennik", "Symbol:String Nazwa:String Opis:String Punkty:Int32");
 
         public DS_Nagroda()
@@ -28,7 +28,6 @@ namespace ProgramLojalnosciowy3.Nagroda
         {
             public zzs_loh_PobierzNagrodaListaRow(DataRowBuilder vrpBudowa) : base(vrpBudowa) { }
             public int na_id => Pole<int>();
-            public int na_tw_id => Pole<int>();
             public string symbol => Pole<string>();
             public string nazwa => Pole<string>();
             public string opis => Pole<string>();
@@ -42,13 +41,6 @@ namespace ProgramLojalnosciowy3.Nagroda
             public int tw_Id => Pole<int>();
             public int na_punkty => Pole<int>();
             public bool wydaj { get => Pole<bool>(); set => this["wydaj"] = value; }
-        }
-
-        public class zzs_loh_PobierzNagrodaDziennikRow : Cl_Wiersz
-        {
-            public zzs_loh_PobierzNagrodaDziennikRow(DataRowBuilder vrpBudowa) : base(vrpBudowa) { }
-            public string Symbol => Pole<string>();
-            public int Punkty => Pole<int>();
         }
     }
 }

@@ -7,10 +7,10 @@ namespace ProgramLojalnosciowy3.Towar
     /// </summary>
     public class DS_Towar : DataSet
     {
-        public Cl_Tabela<sp_twr_GrupaSlownikPobierzRow> sp_twr_GrupaSlownikPobierz { get; } = new Cl_Tabela<sp_twr_GrupaSlownikPobierzRow>("sp_twr_GrupaSlownikPobierz",
+        public Cl_Tabela<Cl_Wiersz> sp_twr_GrupaSlownikPobierz { get; } = new Cl_Tabela<Cl_Wiersz>("sp_twr_GrupaSlownikPobierz",
             "grt_Id:Int32 grt_Nazwa:String");
 
-        public Cl_Tabela<zzs_loh_PobierzTowarListaRow> zzs_loh_PobierzTowarLista { get; } = new Cl_Tabela<zzs_loh_PobierzTowarListaRow>("zzs_loh_PobierzTowarLista",
+        public Cl_Tabela<Cl_Wiersz> zzs_loh_PobierzTowarLista { get; } = new Cl_Tabela<Cl_Wiersz>("zzs_loh_PobierzTowarLista",
             "tw_id:Int32 tw_symbol:String tw_nazwa:String tw_opis:String");
 
         public DS_Towar()
@@ -18,22 +18,6 @@ namespace ProgramLojalnosciowy3.Towar
             DataSetName = "DS_Towar";
             Tables.Add(sp_twr_GrupaSlownikPobierz);
             Tables.Add(zzs_loh_PobierzTowarLista);
-        }
-
-        public class sp_twr_GrupaSlownikPobierzRow : Cl_Wiersz
-        {
-            public sp_twr_GrupaSlownikPobierzRow(DataRowBuilder vrpBudowa) : base(vrpBudowa) { }
-            public int grt_Id => Pole<int>();
-            public string grt_Nazwa => Pole<string>();
-        }
-
-        public class zzs_loh_PobierzTowarListaRow : Cl_Wiersz
-        {
-            public zzs_loh_PobierzTowarListaRow(DataRowBuilder vrpBudowa) : base(vrpBudowa) { }
-            public int tw_id => Pole<int>();
-            public string tw_symbol => Pole<string>();
-            public string tw_nazwa => Pole<string>();
-            public string tw_opis => Pole<string>();
         }
     }
 }

@@ -59,11 +59,8 @@ namespace elmeTia.Administracja
                 sqlCommand.Parameters.Add("@Return", SqlDbType.Int).Direction = ParameterDirection.ReturnValue;
                 polaczenie.Open();
                 sqlCommand.ExecuteNonQuery();
-                if ((int)sqlCommand.Parameters["@Return"].Value != 1)
-                    return false;
+                return (int)sqlCommand.Parameters["@Return"].Value == 1;
             }
-            vrcParametry[vrpNazwa] = new Cl_ParametrWartosc(vrpNazwa, vrpWartosc);
-            return true;
         }
     }
 
@@ -72,8 +69,8 @@ namespace elmeTia.Administracja
     /// </summary>
     public class Cl_ParametrWartosc
     {
-        public string Nazwa { get; private set; }
-        public object Wartosc { get; private set; }
+        public string Nazwa { get; }
+        public object Wartosc { get; }
 
         public Cl_ParametrWartosc(string vrpNazwa, object vrpWartosc)
         {

@@ -99,9 +99,9 @@ namespace elmeTia.Warianty
         }
 
         /// <summary>
-        /// Zapisuje bieżący układ tabeli pod podaną nazwą (ta sama nazwa nadpisuje wariant). Zwraca id wariantu.
+        /// Zapisuje bieżący układ tabeli pod podaną nazwą (ta sama nazwa nadpisuje wariant).
         /// </summary>
-        public int ZapiszWariant(string vrpNazwa)
+        public void ZapiszWariant(string vrpNazwa)
         {
             MemoryStream vrlStrumien = new MemoryStream();
             vrcGrid.MainView.SaveLayoutToStream(vrlStrumien);
@@ -110,7 +110,7 @@ namespace elmeTia.Warianty
             sqlCommand.Parameters.Add("@UzId", SqlDbType.Int).Value = vrcUzytkownikId;
             sqlCommand.Parameters.Add("@Nazwa", SqlDbType.VarChar, 100).Value = vrpNazwa;
             sqlCommand.Parameters.Add("@Uklad", SqlDbType.Text).Value = Encoding.UTF8.GetString(vrlStrumien.ToArray());
-            return Wykonaj(sqlCommand);
+            Wykonaj(sqlCommand);
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace elmeTia.Warianty
         /// <summary>
         /// Przywraca układ tabeli zapisany w wariancie.
         /// </summary>
-        public void ZastosujWariant(string vrpUklad)
+        private void ZastosujWariant(string vrpUklad)
         {
             using (MemoryStream vrlStrumien = new MemoryStream(Encoding.UTF8.GetBytes(vrpUklad)))
                 vrcGrid.MainView.RestoreLayoutFromStream(vrlStrumien);
@@ -139,15 +139,13 @@ namespace elmeTia.Warianty
             return sqlCommand;
         }
 
-        private int Wykonaj(SqlCommand sqlCommand)
+        private void Wykonaj(SqlCommand sqlCommand)
         {
-            sqlCommand.Parameters.Add("@Return", SqlDbType.Int).Direction = ParameterDirection.ReturnValue;
             using (sqlCommand.Connection)
             {
                 sqlCommand.Connection.Open();
                 sqlCommand.ExecuteNonQuery();
             }
-            return (int)sqlCommand.Parameters["@Return"].Value;
         }
     }
 }
