@@ -45,9 +45,16 @@ namespace ProgramLojalnosciowy.Tests
                 Assert.Equal(1, lrcWydania.RowCount);
                 Assert.Equal(15, lrcWydania.GetRowCellValue(0, lrcWydania.Columns["dz_punkty"]));
 
-                // Brak punktów na kolejne nagrody; nic nie zaznaczone.
-                Wspolne.GdyOtwarte<Frm_WydajNagrode>(f => WydajZPuliPromo(f, 1));
+                // Brak punktów na kolejne nagrody: po odmowie i "Odznacz" lista pokazuje obie nagrody puli; nic nie zaznaczone.
+                int lrcNagrody = 0;
+                Wspolne.GdyOtwarte<Frm_WydajNagrode>(f =>
+                {
+                    WydajZPuliPromo(f, 1);
+                    Wspolne.Wywolaj(f, "btnZaznacz_Click", null, EventArgs.Empty);
+                    lrcNagrody = Wspolne.Pole<GridView>(f, "grvNagordy").RowCount;
+                });
                 Wspolne.Wywolaj(lrcPanel, "btnWydajNagrode_Click", null, EventArgs.Empty);
+                Assert.Equal(2, lrcNagrody);
                 Wspolne.GdyOtwarte<Frm_WydajNagrode>(f => WydajZPuliPromo(f, 0));
                 Wspolne.Wywolaj(lrcPanel, "btnWydajNagrode_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "Suma punktów za wybrane nagrody jest wyższa niż ilość punktów kontrahenta", "Należy wybrać przynajmniej jedną nagrodę" }, Wspolne.Komunikaty);

@@ -270,6 +270,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
                 else
                 {
                     elmeTia.Cl_Wspolna.Blad("Suma punktów za wybrane nagrody jest wyższa niż ilość punktów kontrahenta");
+                    zzs_loh_PobierzNagrodyDoWydaniaBindingSource.RemoveFilter();
                     return false;
                 }
             }
