@@ -208,6 +208,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         void OnList(object s, ListChangedEventArgs e)
         {
+            // New fields (e.g. another table given to the binding source): the columns bind to them anew.
+            if (e.ListChangedType >= ListChangedType.PropertyDescriptorAdded) Rebuild();
             if (e.ListChangedType == ListChangedType.Reset || RowCount != vrcLastCount)
             {
                 vrcLastCount = RowCount;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraNavBar;
 using ProgramLojalnosciowy3;
@@ -32,14 +33,18 @@ namespace ProgramLojalnosciowy.Tests
                 Assert.Empty(lrcLista.LinksPersistInfo);
 
                 lrcOpis.Visible = false;
+                object lrcWidocznaNazwa = null;
                 Wspolne.GdyOtwarte<elmeTia.Warianty.Frm_EdytorWariantow>(f =>
                 {
                     Wspolne.Pole<TextEdit>(f, "txtNazwa").Text = "Bez opisu";
                     Wspolne.Wywolaj(f, "btnZapisz_Click", null, EventArgs.Empty);
+                    // Lista edytora pokazuje nazwę zapisanego wariantu (tekst w komórce tabeli).
+                    lrcWidocznaNazwa = Wspolne.Pole<GridControl>(f, "grcWarianty").Rows[0].Cells[0].FormattedValue;
                     Wspolne.Wywolaj(f, "btnZamknij_Click", null, EventArgs.Empty);
                 });
                 Wspolne.Pole<BarItem>(lrcGlowna, "tbbKreatorWariantow").PerformClick();
                 Assert.Equal(new[] { "Wariant został zapisany" }, Wspolne.Komunikaty);
+                Assert.Equal("Bez opisu", lrcWidocznaNazwa);
                 Assert.Equal("Bez opisu", lrcLista.LinksPersistInfo[0].Item.Caption);
 
                 lrcOpis.Visible = true;
