@@ -1,7 +1,8 @@
 -- Obiekty bazy danych programu lojalnościowego (tabele i procedury zzs_loh_*) w zwykłej postaci dla PostgreSQL,
 -- na którym działa zastępczy serwer SQL (stubs/SqlServer). Procedury są funkcjami o tych samych nazwach i parametrach
 -- (bez @), jakich używa program. Zaszyfrowany skrypt instalacyjny programu (ProgramLojalnosciowy3S.sql) nie należy
--- do repozytorium. Plik ładuje stubs/SqlServer/start.sh do bazy firmy, po schemacie systemu (host.sql).
+-- do repozytorium. Plik ładuje stubs/SqlServer/start.sh do bazy firmy, po schemacie systemu (host.sql); dane przykładowe
+-- firmy demonstracyjnej (pule, nagrody, program) są w stubs/SqlServer/sample.sql, ładowanym po tym pliku.
 
 -- Pule punktów (pu_mag_id: magazyn wydania nagród)
 create table zzs_loh_Pula (pu_id serial primary key, pu_symbol varchar(20) not null unique, pu_mag_id int not null);
@@ -228,13 +229,3 @@ on conflict (wa_grid, wa_uz_id, wa_nazwa) do update set wa_uklad = excluded.wa_u
 
 create function zzs_loh_UsunWariant(WariantId int) returns int language sql as
 $$ delete from zzs_loh_Wariant where wa_id = WariantId; select 1 $$;
-
--- Dane przykładowe: dwie pule z nagrodami i zatwierdzony, przeliczony program w puli PROMO
-insert into zzs_loh_Pula (pu_symbol, pu_mag_id) values ('GLOWNA', 1), ('PROMO', 2);
-insert into zzs_loh_Nagroda (na_pu_id, na_tw_id, na_punkty) values (1, 7, 20), (1, 8, 50), (2, 7, 10), (2, 4, 5);
-select zzs_loh_DodajProgram('Zimowa promocja kawy', 'KAWA2025', 'Punkty za kawę i słodycze dla stałych klientów sklepów', 1, 2, 1, 2,
- false, '2025-01-01', '2025-12-31', 1::smallint, 'Grupie towarów', 100);
-select zzs_loh_DodajPolityke(1, 0, 1, false, false, 50, 1, false, 0, 'Wartości', 'Netto', 'Wartości');
-select zzs_loh_DodajPolityke(1, 0, 2, true, false, 10, 2, true, 20, 'Ilości', 'Netto', 'Ilości');
-select zzs_loh_ZmienStan(1);
-select zzs_loh_PrzeliczPunkty(1);

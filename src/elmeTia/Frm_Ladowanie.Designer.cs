@@ -17,35 +17,22 @@ namespace elmeTia
 
         private void InitializeComponent()
         {
-            this.lblLadowanie = new DevExpress.XtraEditors.LabelControl();
             this.SuspendLayout();
-            // 
-            // lblLadowanie
-            // 
-            this.lblLadowanie.Location = new System.Drawing.Point(20, 20);
-            this.lblLadowanie.Name = "lblLadowanie";
-            this.lblLadowanie.Size = new System.Drawing.Size(70, 13);
-            this.lblLadowanie.TabIndex = 0;
-            this.lblLadowanie.Text = "Ładowanie...";
             // 
             // Frm_Ladowanie
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(160, 52);
-            this.Controls.Add(this.lblLadowanie);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Frm_Ladowanie";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ładowanie";
             this.ResumeLayout(false);
-            this.PerformLayout();
 
         }
 
         #endregion
-
-        private DevExpress.XtraEditors.LabelControl lblLadowanie;
     }
 }

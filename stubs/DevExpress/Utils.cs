@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
-    public enum HorzAlignment { Default, Near }
-    public enum VertAlignment { Default, Top }
+    public enum HorzAlignment { Near }
+    public enum VertAlignment { Top }
     public enum FormatType { None, Numeric, DateTime }
 
     // Shared helpers: reading/writing a bound item's field and comparing key values.

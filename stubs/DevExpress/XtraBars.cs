@@ -9,11 +9,11 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarDockStyle { None, Top, Bottom }
-    public enum BarCanDockStyle { None, Bottom }
+    public enum BarDockStyle { Top, Bottom }
+    public enum BarCanDockStyle { Bottom }
     public enum BarLinkUserDefines { PaintStyle, KeyTip }
     public enum BarItemPaintStyle { Standard, CaptionGlyph }
-    public enum BarItemLinkAlignment { Default, Left, Right }
+    public enum BarItemLinkAlignment { Left, Right }
     public enum BarStaticItemSize { None, Content }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);

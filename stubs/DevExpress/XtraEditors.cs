@@ -12,7 +12,7 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     public interface IStyleController { }
-    public enum ImageLocation { Default, MiddleCenter }
+    public enum ImageLocation { MiddleCenter }
 
     public class XtraForm : Form { public AppearanceObject Appearance { get; } = new AppearanceObject(); }
     public class XtraUserControl : UserControl { }
@@ -95,7 +95,6 @@ namespace DevExpress.XtraEditors
             Apply();
         }
         protected override Size DefaultSize => new Size(100, 20);
-        public RepositoryItem Properties => vrcProps;
         public IStyleController StyleController { get; set; }
         public object MenuManager { get; set; }
         public virtual object EditValue { get { return Text; } set { Text = Convert.ToString(value); } }
@@ -110,7 +109,7 @@ namespace DevExpress.XtraEditors
     {
         public TextEdit() : this(new TextBox(), new RepositoryItemTextEdit()) { }
         internal TextEdit(Control c, RepositoryItem p) : base(c, p) { c.TextChanged += (s, e) => OnEditValueChanged(); }
-        public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)vrcProps;
+        public RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)vrcProps;
         internal override void Apply()
         {
             TextBox b = (TextBox)vrcIn;
@@ -131,7 +130,7 @@ namespace DevExpress.XtraEditors
         {
             Box.ValueChanged += (s, e) => OnEditValueChanged();
         }
-        public new RepositoryItemCalcEdit Properties => (RepositoryItemCalcEdit)vrcProps;
+        public RepositoryItemCalcEdit Properties => (RepositoryItemCalcEdit)vrcProps;
         public decimal Value { get { return Box.Value; } set { Box.Value = value; } }
         public override object EditValue { get { return Value; } set { Value = value == null || value is DBNull ? 0 : Convert.ToDecimal(value); } }
         internal override void Apply()
@@ -151,7 +150,7 @@ namespace DevExpress.XtraEditors
         {
             Box.ValueChanged += (s, e) => { if (!vrcBusy) EditValue = Box.Value.Date; };
         }
-        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)vrcProps;
+        public RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)vrcProps;
         public override object EditValue
         {
             get { return vrcVal; }
@@ -177,7 +176,7 @@ namespace DevExpress.XtraEditors
             Box.SelectedIndexChanged += (s, e) => { if (!vrcBusy && Box.SelectedIndex >= 0) EditValue = Box.SelectedItem; };
             Box.TextChanged += (s, e) => { if (!vrcBusy && Box.SelectedIndex < 0 && Box.DropDownStyle == ComboBoxStyle.DropDown) EditValue = Box.Text; };
         }
-        public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)vrcProps;
+        public RepositoryItemComboBox Properties => (RepositoryItemComboBox)vrcProps;
         public event EventHandler SelectedIndexChanged;
         public int SelectedIndex
         {
@@ -225,7 +224,7 @@ namespace DevExpress.XtraEditors
         {
             Box.CheckedChanged += (s, e) => { CheckedChanged?.Invoke(this, e); Properties.OnCheckedChanged(this); OnEditValueChanged(); };
         }
-        public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)vrcProps;
+        public RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)vrcProps;
         public bool Checked { get { return Box.Checked; } set { Box.Checked = value; } }
         public event EventHandler CheckedChanged;
         public override object EditValue { get { return Checked; } set { Checked = value is bool && (bool)value; } }
@@ -255,7 +254,7 @@ namespace DevExpress.XtraEditors
                     n ? SystemColors.GrayText : e.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
             };
         }
-        public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)vrcProps;
+        public RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)vrcProps;
         public override object EditValue
         {
             get { return vrcVal; }
@@ -272,7 +271,6 @@ namespace DevExpress.XtraEditors
             get { return Box.SelectedIndex; }
             set { EditValue = vrcRows != null && value >= 0 && value < vrcRows.Count ? Properties.KeyOf(vrcRows[value]) : null; }
         }
-        public override string Text { get { return vrcIn == null ? "" : Box.Text; } set { } }
         void Sync()
         {
             int i = -1;

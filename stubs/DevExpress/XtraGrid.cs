@@ -36,7 +36,6 @@ namespace DevExpress.XtraGrid
             RowHeadersWidth = 24;
         }
         public new object DataSource { get { return vrcSource; } set { vrcSource = value; View?.Bind(); } }
-        public new string DataMember { get; set; } = "";
         public BaseView MainView
         {
             get { return vrcView; }

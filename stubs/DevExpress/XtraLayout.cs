@@ -10,11 +10,10 @@ namespace DevExpress.XtraLayout.Utils
 {
     public struct Padding
     {
-        public Padding(int left, int right, int top, int bottom) : this() { Left = left; Right = right; Top = top; Bottom = bottom; }
+        public Padding(int left, int right, int top, int bottom) : this() { Left = left; Right = right; Top = top; }
         public int Left { get; set; }
         public int Right { get; set; }
         public int Top { get; set; }
-        public int Bottom { get; set; }
     }
 }
 
@@ -25,7 +24,7 @@ namespace DevExpress.XtraLayout.Helpers
 
 namespace DevExpress.XtraLayout
 {
-    public enum SizeConstraintsType { Default, Custom }
+    public enum SizeConstraintsType { Custom }
 
     public abstract class BaseLayoutItem : ISupportInitialize
     {

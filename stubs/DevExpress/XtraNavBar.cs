@@ -8,9 +8,9 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraNavBar
 {
-    public enum NavBarDragDrop { Default, None }
-    public enum NavBarImage { Default, Small }
-    public enum NavBarGroupStyle { Default, LargeIconsText, LargeIconsList }
+    public enum NavBarDragDrop { None }
+    public enum NavBarImage { Small }
+    public enum NavBarGroupStyle { LargeIconsText, LargeIconsList }
 
     public delegate void NavBarLinkEventHandler(object sender, NavBarLinkEventArgs e);
 

@@ -42,7 +42,7 @@ namespace InsERT
         /// <summary>Adds a position for the goods item (tw_Id) with quantity 1; returns the SuPozycja.</summary>
         public object Dodaj(object towarId)
         {
-            SuPozycja p = new SuPozycja { TowarId = Convert.ToInt32(towarId), IloscJm = 1 };
+            SuPozycja p = new SuPozycja { IloscJm = 1 };
             Lista.Add(p);
             return p;
         }
@@ -50,7 +50,6 @@ namespace InsERT
 
     public class SuPozycja
     {
-        public int TowarId;
         public decimal IloscJm;
     }
 }

@@ -1,7 +1,7 @@
 -- Stands in for SQL Server's master database: the database list and the checks Frm_Start2 runs.
 create schema dbo;
-create table dbo.sysdatabases (name varchar(128) primary key);
-insert into dbo.sysdatabases values ('master'), ('firma_demo');
+-- The server's real databases (PostgreSQL's templates and its maintenance database postgres left out).
+create view dbo.sysdatabases as select datname::varchar(128) as name from pg_database where not datistemplate and datname <> 'postgres';
 
 create function databasepropertyex(baza varchar, wlasciwosc varchar) returns varchar language sql as
 $$ select 'ONLINE'::varchar from dbo.sysdatabases where name = baza and lower(wlasciwosc) = 'status' $$;

@@ -30,6 +30,7 @@ load() {
 load master "$here/master.sql"
 load firma_demo "$here/host.sql"
 load firma_demo "$here/../../src/ProgramLojalnosciowy3/BazaDanych.sql"
+load firma_demo "$here/sample.sql"
 echo "databases master and firma_demo loaded"
 [ "${1:-}" = "--reset" ] && exit 0
 
