@@ -369,6 +369,7 @@ namespace ProgramLojalnosciowy3
         {
             elmeTia.Frm_Program vrcProgram = new elmeTia.Frm_Program();
             vrcProgram.ShowDialog();
+            vrcProgram.Dispose();
         }
 
         private void nviProgramy_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -396,12 +397,14 @@ namespace ProgramLojalnosciowy3
         {
             elmeTia.Frm_Ustawienia vrcUstawienia = new elmeTia.Frm_Ustawienia();
             vrcUstawienia.ShowDialog();
+            vrcUstawienia.Dispose();
         }
 
         private void nbiUstawienia_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             elmeTia.Frm_Ustawienia vrcUstawienia = new elmeTia.Frm_Ustawienia();
             vrcUstawienia.ShowDialog();
+            vrcUstawienia.Dispose();
         }
         #endregion
     }

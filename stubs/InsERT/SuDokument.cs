@@ -19,8 +19,8 @@ namespace InsERT
             MagazynId = magazynId;
         }
 
-        /// <summary>Checks the document as saving would; a simulation writes nothing to the database.</summary>
-        public void ZapiszSymulacja()
+        /// <summary>Saves the document after the accounting system's checks; the stand-in holds no document store, so it only checks.</summary>
+        public void Zapisz()
         {
             if (MagazynId <= 0) throw new InvalidOperationException("Nie wybrano magazynu");
             if (Typ == "WZ" && KontrahentId == null) throw new InvalidOperationException("Dokument WZ wymaga kontrahenta");

@@ -37,6 +37,11 @@ namespace ProgramLojalnosciowy.Tests
                 {
                     Wspolne.Pole<LookUpEdit>(f, "frintPula").ItemIndex = 1;
                     Assert.Equal("15", Wspolne.Pole<LabelControl>(f, "lblPunkty").Text);
+                    // Zmiana puli po "Zaznacz" zaczyna wybór od nowa: suma 0, przycisk znów zaznacza.
+                    Wspolne.Wywolaj(f, "btnZaznacz_Click", null, EventArgs.Empty);
+                    Wspolne.Pole<LookUpEdit>(f, "frintPula").ItemIndex = 0;
+                    Assert.Equal("0", Wspolne.Pole<LabelControl>(f, "lblSumaPunktów").Text);
+                    Assert.Equal("Zaznacz", Wspolne.Pole<SimpleButton>(f, "btnZaznacz").Text);
                     WydajZPuliPromo(f, 1);
                 });
                 Wspolne.Wywolaj(lrcPanel, "btnWydajNagrode_Click", null, EventArgs.Empty);
@@ -75,7 +80,7 @@ namespace ProgramLojalnosciowy.Tests
         }
 
         [Fact]
-        public void WydanieZeSfera_BladDokumentuMagazynowegoNieZatrzymujeWpisu()
+        public void WydanieZeSfera_BladDokumentuMagazynowegoZatrzymujeWpis()
         {
             Wspolne.SwiezaBaza();
             new elmeTia.Administracja.Cl_Parametr().Zapisz("Sfera", "Tak");
@@ -87,12 +92,22 @@ namespace ProgramLojalnosciowy.Tests
                 new ProgramLojalnosciowy3.Kontrahent.DS_KontrahentTableAdapters.zzs_loh_PobierzKontrahentPunktListaTableAdapter().Fill(lrcDane.zzs_loh_PobierzKontrahentPunktLista);
                 Frm_WydajNagrode lrcOkno = new Frm_WydajNagrode();
                 lrcOkno.KontrahentRow = (DS_Kontrahent.zzs_loh_PobierzKontrahentPunktListaRow)lrcDane.zzs_loh_PobierzKontrahentPunktLista.Rows[0];
-                Wspolne.GdyOtwarte<Frm_WydajNagrode>(f => WydajZPuliPromo(f, 1));
-                Assert.Equal(DialogResult.OK, lrcOkno.ShowDialog());
+                int lrcNagrody = 0;
+                Wspolne.GdyOtwarte<Frm_WydajNagrode>(f =>
+                {
+                    // Zaznaczona tylko czekolada (5 pkt); po błędzie lista znów pokazuje obie nagrody puli.
+                    Wspolne.Pole<LookUpEdit>(f, "frintPula").ItemIndex = 1;
+                    Wspolne.Wybierz(Wspolne.Pole<GridView>(f, "grvNagordy"), "na_punkty", 5);
+                    Wspolne.Wywolaj(f, "repositoryItemCheckEdit1_CheckedChanged", null, EventArgs.Empty);
+                    WydajZPuliPromo(f, 0);
+                    lrcNagrody = Wspolne.Pole<GridView>(f, "grvNagordy").RowCount;
+                });
+                Assert.Equal(DialogResult.Cancel, lrcOkno.ShowDialog());
+                Assert.Equal(2, lrcNagrody);
             });
-            // Pod Mono Marshal.ReleaseComObject odrzuca obiekty stand-inu Sfery: jeden komunikat błędu, wpis zostaje.
+            // Pod Mono Marshal.ReleaseComObject odrzuca obiekty stand-inu Sfery: jeden komunikat błędu, bez dokumentu nie ma wpisu.
             Assert.Single(Wspolne.Komunikaty);
-            Assert.Equal(0, Wspolne.PunktyKontrahenta(1, 2));
+            Assert.Equal(15, Wspolne.PunktyKontrahenta(1, 2));
         }
     }
 }

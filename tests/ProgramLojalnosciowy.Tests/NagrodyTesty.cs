@@ -70,6 +70,13 @@ namespace ProgramLojalnosciowy.Tests
                 Assert.Equal(2, lrcNagrody.RowCount);
                 Assert.True(lrcNagrody.LocateByValue(0, lrcNagrody.Columns["symbol"], "SLO-02") < 0);
                 lrcPanel.FindForm().Close();
+
+                // Bez żadnej puli spis otwiera się pusty i daje się odświeżyć.
+                Wspolne.Sql("truncate zzs_loh_Pula cascade");
+                lrcPanel = Wspolne.Panel(new UC_NagrodaSpis());
+                lrcPanel.Odswiez();
+                Assert.Equal(0, Wspolne.Pole<GridView>(lrcPanel, "grvNagrody").RowCount);
+                lrcPanel.FindForm().Close();
             });
         }
 

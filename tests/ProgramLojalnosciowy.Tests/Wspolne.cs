@@ -214,6 +214,19 @@ namespace ProgramLojalnosciowy.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Wykonuje polecenie SQL bez parametrów na bazie firmy stand-inu.
+        /// </summary>
+        public static void Sql(string vrpPolecenie)
+        {
+            using (SqlConnection lrcPolaczenie = new SqlConnection(CiagPolaczenia))
+            using (SqlCommand lrcPolecenie = new SqlCommand(vrpPolecenie, lrcPolaczenie))
+            {
+                lrcPolaczenie.Open();
+                lrcPolecenie.ExecuteNonQuery();
+            }
+        }
+
         public static int PunktyKontrahenta(int vrpKhId, int vrpPulaId)
         {
             ProgramLojalnosciowy3.Kontrahent.DS_Kontrahent lrcDane = new ProgramLojalnosciowy3.Kontrahent.DS_Kontrahent();

@@ -53,6 +53,8 @@ namespace ProgramLojalnosciowy3.Kontrahent
             zzs_loh_PobierzKontrahentPunktPulaBindingSource.MoveFirst();
             lblPunkty.Text = ((DS_Kontrahent.zzs_loh_PobierzKontrahentPunktPulaRow)((DataRowView)zzs_loh_PobierzKontrahentPunktPulaBindingSource.Current).Row).kp_punkty.ToString();
             }
+            else
+                lblPunkty.Text = "0";
             // The filter is cleared so that later filters start from the whole table.
             zzs_loh_PobierzKontrahentPunktPulaBindingSource.RemoveFilter();
         }
@@ -140,7 +142,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
                                 // added.
                                 if (vrzDokument.Pozycje.Liczba > 0)
                                 {
-                                    vrzDokument.ZapiszSymulacja();
+                                    vrzDokument.Zapisz();
                                     if (elmeTia.Cl_Wspolna.Pytanie("Wydrukować dokument?"))
                                         vrzDokument.Drukuj(false);
                                 }
@@ -159,6 +161,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
                                 }
                                 // Returning here skips the journal write, so no points are booked
                                 // for a document that failed to save or print.
+                                zzs_loh_PobierzNagrodyDoWydaniaBindingSource.RemoveFilter();
                                 return false;
                             }
                             finally
@@ -175,10 +178,12 @@ namespace ProgramLojalnosciowy3.Kontrahent
                         catch (Exception vrw)
                         {
                             elmeTia.Cl_Wspolna.Blad(vrw.Message);
+                            zzs_loh_PobierzNagrodyDoWydaniaBindingSource.RemoveFilter();
+                            return false;
                         }
                     }
-                    // The journal is written whether or not the Sfera setting is on, so points are
-                    // booked even when no warehouse document is created.
+                    // With the Sfera setting on, the journal is written only after the warehouse
+                    // document; with it off, points are booked without a document.
                     SqlConnection vrcSqlCon = new SqlConnection(elmeTia.Cl_Wspolna.vrsCiagPolaczenia);
 
                     SqlCommand vrcSqlCom = new SqlCommand();
@@ -240,6 +245,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
                         {
                             elmeTia.Cl_Wspolna.Blad(vrw.Message);
                             sqlTran.Rollback();
+                            zzs_loh_PobierzNagrodyDoWydaniaBindingSource.RemoveFilter();
                             return false;
                         }
                         finally
@@ -254,6 +260,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
                     catch (Exception vrw)
                     {
                         elmeTia.Cl_Wspolna.Blad(vrw.Message);
+                        zzs_loh_PobierzNagrodyDoWydaniaBindingSource.RemoveFilter();
                         return false;
                     }
                     finally
@@ -346,15 +353,22 @@ namespace ProgramLojalnosciowy3.Kontrahent
         private void frintPula_EditValueChanged(object sender, EventArgs e)
         {
             // Refreshes the points label and reloads the rewards for the new pool. ClearBeforeFill
-            // replaces the previous rows.
+            // replaces the previous rows, so nothing is ticked and the running sum starts again.
             zzs_loh_PobierzKontrahentPunktPulaBindingSource.Filter = "kp_pu_id = " + frintPula.EditValue;
             if(zzs_loh_PobierzKontrahentPunktPulaBindingSource.Count>0)
             {
             zzs_loh_PobierzKontrahentPunktPulaBindingSource.MoveFirst();
             lblPunkty.Text = ((DS_Kontrahent.zzs_loh_PobierzKontrahentPunktPulaRow)((DataRowView)zzs_loh_PobierzKontrahentPunktPulaBindingSource.Current).Row).kp_punkty.ToString();
             }
+            else
+                lblPunkty.Text = "0";
             zzs_loh_PobierzKontrahentPunktPulaBindingSource.RemoveFilter();
             zzs_loh_PobierzNagrodyDoWydaniaTableAdapter.Fill(dS_Nagroda.zzs_loh_PobierzNagrodyDoWydania, (Int32)frintPula.EditValue);
+            vrcSuma = 0;
+            lblSumaPunktów.Text = vrcSuma.ToString();
+            vrcZaznacz = true;
+            btnZaznacz.Text = "Zaznacz";
+            btnZaznacz.ImageIndex = 0;
         }
 
         private void repositoryItemCheckEdit1_CheckedChanged(object sender, EventArgs e)

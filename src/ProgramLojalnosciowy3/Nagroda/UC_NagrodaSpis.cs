@@ -112,8 +112,9 @@ namespace ProgramLojalnosciowy3.Nagroda
                     if (connection.State != ConnectionState.Closed)
                     {
                         connection.Close();
-                        connection.Dispose();
                     }
+                    connection.Dispose();
+                    command.Dispose();
                 }
             }
             else
@@ -134,6 +135,7 @@ namespace ProgramLojalnosciowy3.Nagroda
             {
                 this.Odswiez();
             }
+            nagrode.Dispose();
         }
 
         private void btnEdytujNagrode_Click(object sender, EventArgs e)
@@ -182,6 +184,7 @@ namespace ProgramLojalnosciowy3.Nagroda
                 {
                     this.Odswiez();
                 }
+                nagrode.Dispose();
             }
             else
             {
@@ -600,8 +603,8 @@ namespace ProgramLojalnosciowy3.Nagroda
             // and the focus would otherwise be lost. If that reward no longer exists,
             // LocateByValue finds no row and no real row gets focus.
             object rowCellValue = this.grvNagrody.GetRowCellValue(this.grvNagrody.FocusedRowHandle, this.grvNagrody.Columns["na_id"]);
-            // Needs a selected pool: the unboxing cast throws when EditValue is null.
-            this.zzs_loh_PobierzNagrodaListaTableAdapter.Fill(this.dS_Nagroda.zzs_loh_PobierzNagrodaLista, new int?((int)this.frintPulaPunktow.EditValue));
+            // With no pool selected, EditValue is null and the list is filled for no pool.
+            this.zzs_loh_PobierzNagrodaListaTableAdapter.Fill(this.dS_Nagroda.zzs_loh_PobierzNagrodaLista, (int?)this.frintPulaPunktow.EditValue);
             this.grvNagrody.FocusedRowHandle = this.grvNagrody.LocateByValue(0, this.grvNagrody.Columns["na_id"], rowCellValue);
             // Refilling the pool table can reset the lookup's value, so the selected pool is saved
             // here and set back after the refill.
@@ -618,10 +621,10 @@ namespace ProgramLojalnosciowy3.Nagroda
         private void Zaladuj()
         {
             // Pools must be loaded before ItemIndex is set, because the index picks from the bound
-            // pool rows. With no pools, EditValue stays null and the cast below throws.
+            // pool rows. With no pools, EditValue stays null and the list is filled for no pool.
             this.zzs_loh_PobierzPuleTableAdapter.Fill(this.dS_Pula.zzs_loh_PobierzPule);
             this.frintPulaPunktow.ItemIndex = 0;
-            this.zzs_loh_PobierzNagrodaListaTableAdapter.Fill(this.dS_Nagroda.zzs_loh_PobierzNagrodaLista, new int?((int)this.frintPulaPunktow.EditValue));
+            this.zzs_loh_PobierzNagrodaListaTableAdapter.Fill(this.dS_Nagroda.zzs_loh_PobierzNagrodaLista, (int?)this.frintPulaPunktow.EditValue);
         }
     }
 }

@@ -415,12 +415,13 @@ namespace ProgramLojalnosciowy3.ProgramLojalnosciowy
             }
             finally
             {
-                // The connection is closed and disposed only if it is not already closed.
+                // The connection is closed only if it is not already closed; both are disposed.
                 if (Cn.State != ConnectionState.Closed)
                 {
                     Cn.Close();
-                    Cn.Dispose();
                 }
+                Cn.Dispose();
+                Cm.Dispose();
             }
             return Rezultat;
         }
