@@ -211,6 +211,7 @@ namespace elmeTia
             // ShowDialog blocks until the window closes, so code after this call runs only once
             // the choice has been made or abandoned.
             lfwGlowna.ShowDialog();
+            lfwGlowna.Dispose();
         }
 
 

@@ -133,6 +133,7 @@ namespace elmeTia
                             lrcSubiektXml.Read();
                         }
                     }
+                    lrcSubiektXml.Close();
                 }
             }
             else
@@ -255,14 +256,24 @@ namespace elmeTia
                     SqlCommand lrcNoweZapytanie = lrcNoweConnenct.CreateCommand();
                     lrcNoweZapytanie.CommandType = CommandType.Text;
                     lrcNoweZapytanie.CommandText = lrcZapytanie;
-                    lrcNoweConnenct.Open();
-                    lrcNoweConnenct.ChangeDatabase(lrcWynik[0].ToString());
+                    // A database that cannot be read is reported and the scan goes on with the next.
+                    try
+                    {
+                        lrcNoweConnenct.Open();
+                        lrcNoweConnenct.ChangeDatabase(lrcWynik[0].ToString());
 
-                    object lrcFirma = lrcNoweZapytanie.ExecuteScalar();
-                    if (lrcFirma != null)
-                        this.vrcFirmy.Add(lrcWynik[0].ToString());
-
-                    lrcNoweConnenct.Close();
+                        object lrcFirma = lrcNoweZapytanie.ExecuteScalar();
+                        if (lrcFirma != null)
+                            this.vrcFirmy.Add(lrcWynik[0].ToString());
+                    }
+                    catch (Exception komunikat)
+                    {
+                        Cl_Wspolna.Blad(komunikat.Message);
+                    }
+                    finally
+                    {
+                        lrcNoweConnenct.Close();
+                    }
                 }
 
                 lrcWynik.Close();

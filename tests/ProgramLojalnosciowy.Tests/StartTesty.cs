@@ -43,6 +43,8 @@ namespace ProgramLojalnosciowy.Tests
             Wspolne.SwiezaBaza();
             string lrcPlik = Path.Combine(Application.StartupPath, Cl_Wspolna.vrsPlikConfig);
             string lrcKopia = File.ReadAllText(lrcPlik);
+            // Baza bez właściwości systemu na serwerze: jej błąd nie przerywa przeglądu pozostałych.
+            Wspolne.Sql("create database archiwum");
             try
             {
                 Wspolne.NaWatku(() =>
@@ -67,6 +69,7 @@ namespace ProgramLojalnosciowy.Tests
             }
             finally
             {
+                Wspolne.Sql("drop database archiwum with (force)");
                 File.WriteAllText(lrcPlik, lrcKopia);
             }
         }

@@ -30,6 +30,13 @@ namespace ProgramLojalnosciowy.Tests
             lrcParametry.Zaladuj();
             Assert.Equal("Tak", lrcParametry.Pobierz("Sfera").Wartosc.ToString());
             Assert.Equal("WZ", lrcParametry.Pobierz("WZCzyRW").Wartosc.ToString());
+
+            // Polecenie w transakcji, a po nim bez transakcji na tym samym obiekcie: oba wykonane.
+            Wspolne.Odpowiadaj();
+            Cl_Polecenie lrcPolecenie = new Cl_Polecenie(Wspolne.CiagPolaczenia);
+            lrcPolecenie.Wykonaj("delete from zzs_loh_Wariant", System.Data.CommandType.Text, true);
+            lrcPolecenie.Wykonaj("delete from zzs_loh_Wariant", System.Data.CommandType.Text, false);
+            Assert.Equal(new[] { "Polecenie zostało wykonane.", "Polecenie zostało wykonane." }, Wspolne.Komunikaty);
         }
 
         [Fact]

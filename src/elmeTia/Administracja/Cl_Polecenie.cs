@@ -87,6 +87,9 @@ namespace elmeTia.Administracja
                     {
                         this.vrcPolaczenie.Close();
                     }
+
+                    // The transaction has ended either way, so the next call starts without one.
+                    this.vrcTransakcja = null;
                 }
             }
         }
