@@ -199,11 +199,12 @@ namespace ProgramLojalnosciowy3.Nagroda
 
         /// <summary>
         /// Any change of the selected pool, including ones made in code, reloads the grid for that
-        /// pool. ClearBeforeFill is set, so the old rows are replaced rather than added to.
+        /// pool (no pool when the value is reset to null). ClearBeforeFill is set, so the old rows are
+        /// replaced rather than added to.
         /// </summary>
         private void frintPulaPunktow_EditValueChanged(object sender, EventArgs e)
         {
-            this.zzs_loh_PobierzNagrodaListaTableAdapter.Fill(this.dS_Nagroda.zzs_loh_PobierzNagrodaLista, new int?((int)this.frintPulaPunktow.EditValue));
+            this.zzs_loh_PobierzNagrodaListaTableAdapter.Fill(this.dS_Nagroda.zzs_loh_PobierzNagrodaLista, (int?)this.frintPulaPunktow.EditValue);
         }
 
         private void grcNagrody_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -605,12 +606,13 @@ namespace ProgramLojalnosciowy3.Nagroda
             object rowCellValue = this.grvNagrody.GetRowCellValue(this.grvNagrody.FocusedRowHandle, this.grvNagrody.Columns["na_id"]);
             // With no pool selected, EditValue is null and the list is filled for no pool.
             this.zzs_loh_PobierzNagrodaListaTableAdapter.Fill(this.dS_Nagroda.zzs_loh_PobierzNagrodaLista, (int?)this.frintPulaPunktow.EditValue);
-            this.grvNagrody.FocusedRowHandle = this.grvNagrody.LocateByValue(0, this.grvNagrody.Columns["na_id"], rowCellValue);
             // Refilling the pool table can reset the lookup's value, so the selected pool is saved
-            // here and set back after the refill.
+            // here and set back after the refill. Setting it back refills the rewards, so the focus
+            // is restored after it.
             object editValue = this.frintPulaPunktow.EditValue;
             this.zzs_loh_PobierzPuleTableAdapter.Fill(this.dS_Pula.zzs_loh_PobierzPule);
             this.frintPulaPunktow.EditValue = editValue;
+            this.grvNagrody.FocusedRowHandle = this.grvNagrody.LocateByValue(0, this.grvNagrody.Columns["na_id"], rowCellValue);
         }
 
         private void UC_NagrodaSpis_Load(object sender, EventArgs e)
