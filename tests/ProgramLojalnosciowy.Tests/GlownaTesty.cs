@@ -9,7 +9,7 @@ using Xunit;
 namespace ProgramLojalnosciowy.Tests
 {
     /// <summary>
-    /// Zadanie 4: okno główne - pasek nawigacji i menu otwierają panele, paski panelu łączą się z głównymi.
+    /// Okno główne - pasek nawigacji i menu otwierają panele, paski panelu łączą się z głównymi.
     /// </summary>
     public class GlownaTesty
     {

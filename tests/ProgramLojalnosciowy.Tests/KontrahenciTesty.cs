@@ -8,7 +8,7 @@ using Xunit;
 namespace ProgramLojalnosciowy.Tests
 {
     /// <summary>
-    /// Zadanie 7: kontrahenci z punktami, wydanie nagród i nagrody jednego wydania.
+    /// Kontrahenci z punktami, wydanie nagród i nagrody jednego wydania.
     /// </summary>
     public class KontrahenciTesty
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace ProgramLojalnosciowy.Tests
 {
     /// <summary>
-    /// Zadania 2 i 3: kontrola licencji przy każdym starcie, logowanie przez Sferę.
+    /// Kontrola licencji przy każdym starcie, logowanie przez Sferę.
     /// </summary>
     public class LogowanieTesty
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace ProgramLojalnosciowy.Tests
 {
     /// <summary>
-    /// Zadanie 6: spis nagród puli - definiowanie, edycja, usuwanie; oraz powielanie programu (zadanie 5).
+    /// Spis nagród puli - definiowanie, edycja, usuwanie; oraz powielanie programu.
     /// </summary>
     public class NagrodyTesty
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace ProgramLojalnosciowy.Tests
 {
     /// <summary>
-    /// Zadanie 5: programy i polityki w panelu UC_Programy i jego oknach.
+    /// Programy i polityki w panelu UC_Programy i jego oknach.
     /// </summary>
     public class ProgramyTesty
     {

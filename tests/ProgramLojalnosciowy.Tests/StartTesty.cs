@@ -8,7 +8,7 @@ using Xunit;
 namespace ProgramLojalnosciowy.Tests
 {
     /// <summary>
-    /// Zadanie 1: pierwsze uruchomienie - wybór serwera i bazy, zapis do pliku config.
+    /// Pierwsze uruchomienie - wybór serwera i bazy, zapis do pliku config.
     /// </summary>
     public class StartTesty
     {

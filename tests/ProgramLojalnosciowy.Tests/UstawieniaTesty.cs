@@ -8,7 +8,7 @@ using Xunit;
 namespace ProgramLojalnosciowy.Tests
 {
     /// <summary>
-    /// Zadania 9 i 10: ustawienia programu, okno "O programie", okno niezgodnego NIP-u.
+    /// Ustawienia programu, okno "O programie", okno niezgodnego NIP-u.
     /// </summary>
     public class UstawieniaTesty
     {

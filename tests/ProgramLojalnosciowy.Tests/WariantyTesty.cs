@@ -12,7 +12,7 @@ using Xunit;
 namespace ProgramLojalnosciowy.Tests
 {
     /// <summary>
-    /// Zadanie 8: warianty układu tabeli - zapis, zastosowanie, usunięcie, osobno dla tabeli i użytkownika.
+    /// Warianty układu tabeli - zapis, zastosowanie, usunięcie, osobno dla tabeli i użytkownika.
     /// </summary>
     public class WariantyTesty
     {
