@@ -25,14 +25,14 @@ namespace ProgramLojalnosciowy3
             this.frmMainMenu = new DevExpress.XtraBars.Bar();
             this.mmpProgram = new DevExpress.XtraBars.BarSubItem();
             this.mmiProgram = new DevExpress.XtraBars.BarButtonItem();
-            this.mmpNagordy = new DevExpress.XtraBars.BarSubItem();
+            this.mmpNagrody = new DevExpress.XtraBars.BarSubItem();
             this.mmiNagrodySpisNagrod = new DevExpress.XtraBars.BarButtonItem();
             this.mmpKontrahenci = new DevExpress.XtraBars.BarSubItem();
             this.mmiKontrahenci = new DevExpress.XtraBars.BarButtonItem();
             this.mmpAdministracja = new DevExpress.XtraBars.BarSubItem();
             this.mmiAdministracjaUstawienia = new DevExpress.XtraBars.BarButtonItem();
             this.mmpInformacje = new DevExpress.XtraBars.BarSubItem();
-            this.mmiInforamcjeOProgramie = new DevExpress.XtraBars.BarButtonItem();
+            this.mmiInformacjeOProgramie = new DevExpress.XtraBars.BarButtonItem();
             this.frmStatusBar = new DevExpress.XtraBars.Bar();
             this.stlZalogowany = new DevExpress.XtraBars.BarStaticItem();
             this.frmToolBoxBottom = new DevExpress.XtraBars.Bar();
@@ -92,8 +92,8 @@ namespace ProgramLojalnosciowy3
             this.mmpInformacje,
             this.mmiProgram,
             this.mmiProgramZamknij,
-            this.mmiInforamcjeOProgramie,
-            this.mmpNagordy,
+            this.mmiInformacjeOProgramie,
+            this.mmpNagrody,
             this.mmiNagrodySpisNagrod,
             this.mmiNagrodyNagrodyWProgramach,
             this.mmpKontrahenci,
@@ -134,7 +134,7 @@ namespace ProgramLojalnosciowy3
             this.frmMainMenu.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.frmMainMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.mmpProgram),
-            new DevExpress.XtraBars.LinkPersistInfo(this.mmpNagordy),
+            new DevExpress.XtraBars.LinkPersistInfo(this.mmpNagrody),
             new DevExpress.XtraBars.LinkPersistInfo(this.mmpKontrahenci),
             new DevExpress.XtraBars.LinkPersistInfo(this.mmpAdministracja, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.mmpInformacje, true)});
@@ -157,15 +157,15 @@ namespace ProgramLojalnosciowy3
             this.mmiProgram.Caption = "Programy i polityki";
             this.mmiProgram.Id = 20;
             this.mmiProgram.Name = "mmiProgram";
-            this.mmiProgram.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mmiProgramWyloguj_ItemClick);
+            this.mmiProgram.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mmiProgram_ItemClick);
             // 
-            // mmpNagordy
+            // mmpNagrody
             // 
-            this.mmpNagordy.Caption = "Nagrody";
-            this.mmpNagordy.Id = 23;
-            this.mmpNagordy.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.mmpNagrody.Caption = "Nagrody";
+            this.mmpNagrody.Id = 23;
+            this.mmpNagrody.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.mmiNagrodySpisNagrod)});
-            this.mmpNagordy.Name = "mmpNagordy";
+            this.mmpNagrody.Name = "mmpNagrody";
             // 
             // mmiNagrodySpisNagrod
             // 
@@ -209,15 +209,15 @@ namespace ProgramLojalnosciowy3
             this.mmpInformacje.Caption = "Informacje";
             this.mmpInformacje.Id = 19;
             this.mmpInformacje.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.mmiInforamcjeOProgramie)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.mmiInformacjeOProgramie)});
             this.mmpInformacje.Name = "mmpInformacje";
             // 
-            // mmiInforamcjeOProgramie
+            // mmiInformacjeOProgramie
             // 
-            this.mmiInforamcjeOProgramie.Caption = "O programie";
-            this.mmiInforamcjeOProgramie.Id = 22;
-            this.mmiInforamcjeOProgramie.Name = "mmiInforamcjeOProgramie";
-            this.mmiInforamcjeOProgramie.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mmiInforamcjeOProgramie_ItemClick);
+            this.mmiInformacjeOProgramie.Caption = "O programie";
+            this.mmiInformacjeOProgramie.Id = 22;
+            this.mmiInformacjeOProgramie.Name = "mmiInformacjeOProgramie";
+            this.mmiInformacjeOProgramie.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mmiInformacjeOProgramie_ItemClick);
             // 
             // frmStatusBar
             // 
@@ -431,7 +431,7 @@ namespace ProgramLojalnosciowy3
             this.nviUstawienia.Caption = "Ustawienia";
             this.nviUstawienia.LargeImageIndex = 0;
             this.nviUstawienia.Name = "nviUstawienia";
-            this.nviUstawienia.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.nbiUstawienia_LinkClicked);
+            this.nviUstawienia.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.nviUstawienia_LinkClicked);
             // 
             // nvgSlowniki
             // 
@@ -518,13 +518,13 @@ namespace ProgramLojalnosciowy3
         private DevExpress.XtraBars.BarSubItem mmpInformacje;
         private DevExpress.XtraBars.BarButtonItem mmiProgram;
         private DevExpress.XtraBars.BarButtonItem mmiProgramZamknij;
-        private DevExpress.XtraBars.BarButtonItem mmiInforamcjeOProgramie;
+        private DevExpress.XtraBars.BarButtonItem mmiInformacjeOProgramie;
         private DevExpress.XtraNavBar.NavBarGroup nvgKontrahenci;
         private DevExpress.XtraNavBar.NavBarGroup nvgNagrody;
         private DevExpress.XtraNavBar.NavBarItem nviProgramy;
         private DevExpress.XtraNavBar.NavBarItem nviKontrahenci;
         private DevExpress.XtraNavBar.NavBarItem nviNagrodySpis;
-        private DevExpress.XtraBars.BarSubItem mmpNagordy;
+        private DevExpress.XtraBars.BarSubItem mmpNagrody;
         private DevExpress.XtraBars.BarButtonItem mmiNagrodySpisNagrod;
         private DevExpress.XtraBars.BarButtonItem mmiNagrodyNagrodyWProgramach;
         private DevExpress.XtraBars.BarSubItem mmpKontrahenci;

@@ -358,14 +358,14 @@ namespace ProgramLojalnosciowy3
         #region Gorne menu programu
 
         /// <summary>
-        /// Loads the programmes panel. Nothing here logs the user out.
+        /// Loads the programmes panel.
         /// </summary>
-        private void mmiProgramWyloguj_ItemClick(object sender, ItemClickEventArgs e)
+        private void mmiProgram_ItemClick(object sender, ItemClickEventArgs e)
         {
             ZaladujProgramy();
         }
         
-        private void mmiInforamcjeOProgramie_ItemClick(object sender, ItemClickEventArgs e)
+        private void mmiInformacjeOProgramie_ItemClick(object sender, ItemClickEventArgs e)
         {
             elmeTia.Frm_Program vrcProgram = new elmeTia.Frm_Program();
             vrcProgram.ShowDialog();
@@ -400,7 +400,7 @@ namespace ProgramLojalnosciowy3
             vrcUstawienia.Dispose();
         }
 
-        private void nbiUstawienia_LinkClicked(object sender, NavBarLinkEventArgs e)
+        private void nviUstawienia_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             elmeTia.Frm_Ustawienia vrcUstawienia = new elmeTia.Frm_Ustawienia();
             vrcUstawienia.ShowDialog();

@@ -56,7 +56,7 @@ namespace ProgramLojalnosciowy.Tests
                 {
                     WydajZPuliPromo(f, 1);
                     Wspolne.Wywolaj(f, "btnZaznacz_Click", null, EventArgs.Empty);
-                    lrcNagrody = Wspolne.Pole<GridView>(f, "grvNagordy").RowCount;
+                    lrcNagrody = Wspolne.Pole<GridView>(f, "grvNagrody").RowCount;
                 });
                 Wspolne.Wywolaj(lrcPanel, "btnWydajNagrode_Click", null, EventArgs.Empty);
                 Assert.Equal(2, lrcNagrody);
@@ -97,10 +97,10 @@ namespace ProgramLojalnosciowy.Tests
                 {
                     // Zaznaczona tylko czekolada (5 pkt); po błędzie lista znów pokazuje obie nagrody puli.
                     Wspolne.Pole<LookUpEdit>(f, "frintPula").ItemIndex = 1;
-                    Wspolne.Wybierz(Wspolne.Pole<GridView>(f, "grvNagordy"), "na_punkty", 5);
+                    Wspolne.Wybierz(Wspolne.Pole<GridView>(f, "grvNagrody"), "na_punkty", 5);
                     Wspolne.Wywolaj(f, "repositoryItemCheckEdit1_CheckedChanged", null, EventArgs.Empty);
                     WydajZPuliPromo(f, 0);
-                    lrcNagrody = Wspolne.Pole<GridView>(f, "grvNagordy").RowCount;
+                    lrcNagrody = Wspolne.Pole<GridView>(f, "grvNagrody").RowCount;
                 });
                 Assert.Equal(DialogResult.Cancel, lrcOkno.ShowDialog());
                 Assert.Equal(2, lrcNagrody);

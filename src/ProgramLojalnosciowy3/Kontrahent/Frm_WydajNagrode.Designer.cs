@@ -28,10 +28,10 @@ namespace ProgramLojalnosciowy3.Kontrahent
             this.lblSumaPunktów = new DevExpress.XtraEditors.LabelControl();
             this.btnZaznacz = new DevExpress.XtraEditors.SimpleButton();
             this.imageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
-            this.grcNagordy = new DevExpress.XtraGrid.GridControl();
+            this.grcNagrody = new DevExpress.XtraGrid.GridControl();
             this.zzs_loh_PobierzNagrodyDoWydaniaBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dS_Nagroda = new ProgramLojalnosciowy3.Nagroda.DS_Nagroda();
-            this.grvNagordy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.grvNagrody = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.coltw_Symbol = new DevExpress.XtraGrid.Columns.GridColumn();
             this.coltw_Nazwa = new DevExpress.XtraGrid.Columns.GridColumn();
             this.coltw_Opis = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -58,10 +58,10 @@ namespace ProgramLojalnosciowy3.Kontrahent
             ((System.ComponentModel.ISupportInitialize)(this.zzslojPobierzPuleBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dS_Pula)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.grcNagordy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grcNagrody)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.zzs_loh_PobierzNagrodyDoWydaniaBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dS_Nagroda)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.grvNagordy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grvNagrody)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dS_Kontrahent)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.zzs_loh_PobierzKontrahentPunktPulaBindingSource)).BeginInit();
@@ -78,7 +78,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
             this.groupControl1.Controls.Add(this.labelControl5);
             this.groupControl1.Controls.Add(this.lblSumaPunktów);
             this.groupControl1.Controls.Add(this.btnZaznacz);
-            this.groupControl1.Controls.Add(this.grcNagordy);
+            this.groupControl1.Controls.Add(this.grcNagrody);
             this.groupControl1.Controls.Add(this.labelControl4);
             this.groupControl1.Controls.Add(this.labelControl3);
             this.groupControl1.Controls.Add(this.labelControl1);
@@ -178,18 +178,18 @@ namespace ProgramLojalnosciowy3.Kontrahent
             this.imageCollection1.Images.SetKeyName(0, "1285229287_checkbox_yes.ico");
             this.imageCollection1.Images.SetKeyName(1, "1285229295_checkbox_no.ico");
             // 
-            // grcNagordy
+            // grcNagrody
             // 
-            this.grcNagordy.DataSource = this.zzs_loh_PobierzNagrodyDoWydaniaBindingSource;
-            this.grcNagordy.Location = new System.Drawing.Point(5, 88);
-            this.grcNagordy.MainView = this.grvNagordy;
-            this.grcNagordy.Name = "grcNagordy";
-            this.grcNagordy.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.grcNagrody.DataSource = this.zzs_loh_PobierzNagrodyDoWydaniaBindingSource;
+            this.grcNagrody.Location = new System.Drawing.Point(5, 88);
+            this.grcNagrody.MainView = this.grvNagrody;
+            this.grcNagrody.Name = "grcNagrody";
+            this.grcNagrody.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemCheckEdit1});
-            this.grcNagordy.Size = new System.Drawing.Size(544, 210);
-            this.grcNagordy.TabIndex = 1;
-            this.grcNagordy.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.grvNagordy});
+            this.grcNagrody.Size = new System.Drawing.Size(544, 210);
+            this.grcNagrody.TabIndex = 1;
+            this.grcNagrody.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.grvNagrody});
             // 
             // zzs_loh_PobierzNagrodyDoWydaniaBindingSource
             // 
@@ -201,9 +201,9 @@ namespace ProgramLojalnosciowy3.Kontrahent
             this.dS_Nagroda.DataSetName = "DS_Nagroda";
             this.dS_Nagroda.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // grvNagordy
+            // grvNagrody
             // 
-            this.grvNagordy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.grvNagrody.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.coltw_Symbol,
             this.coltw_Nazwa,
             this.coltw_Opis,
@@ -211,19 +211,19 @@ namespace ProgramLojalnosciowy3.Kontrahent
             this.colwydaj,
             this.coltw_Id,
             this.colna_id});
-            this.grvNagordy.GridControl = this.grcNagordy;
-            this.grvNagordy.Name = "grvNagordy";
-            this.grvNagordy.OptionsBehavior.AutoPopulateColumns = false;
-            this.grvNagordy.OptionsCustomization.AllowColumnMoving = false;
-            this.grvNagordy.OptionsCustomization.AllowGroup = false;
-            this.grvNagordy.OptionsCustomization.AllowQuickHideColumns = false;
-            this.grvNagordy.OptionsMenu.EnableColumnMenu = false;
-            this.grvNagordy.OptionsMenu.EnableFooterMenu = false;
-            this.grvNagordy.OptionsMenu.EnableGroupPanelMenu = false;
-            this.grvNagordy.OptionsMenu.ShowGroupSortSummaryItems = false;
-            this.grvNagordy.OptionsSelection.EnableAppearanceFocusedCell = false;
-            this.grvNagordy.OptionsView.ShowAutoFilterRow = true;
-            this.grvNagordy.OptionsView.ShowGroupPanel = false;
+            this.grvNagrody.GridControl = this.grcNagrody;
+            this.grvNagrody.Name = "grvNagrody";
+            this.grvNagrody.OptionsBehavior.AutoPopulateColumns = false;
+            this.grvNagrody.OptionsCustomization.AllowColumnMoving = false;
+            this.grvNagrody.OptionsCustomization.AllowGroup = false;
+            this.grvNagrody.OptionsCustomization.AllowQuickHideColumns = false;
+            this.grvNagrody.OptionsMenu.EnableColumnMenu = false;
+            this.grvNagrody.OptionsMenu.EnableFooterMenu = false;
+            this.grvNagrody.OptionsMenu.EnableGroupPanelMenu = false;
+            this.grvNagrody.OptionsMenu.ShowGroupSortSummaryItems = false;
+            this.grvNagrody.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.grvNagrody.OptionsView.ShowAutoFilterRow = true;
+            this.grvNagrody.OptionsView.ShowGroupPanel = false;
             // 
             // coltw_Symbol
             // 
@@ -390,10 +390,10 @@ namespace ProgramLojalnosciowy3.Kontrahent
             ((System.ComponentModel.ISupportInitialize)(this.zzslojPobierzPuleBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dS_Pula)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.grcNagordy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grcNagrody)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.zzs_loh_PobierzNagrodyDoWydaniaBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dS_Nagroda)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.grvNagordy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grvNagrody)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dS_Kontrahent)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.zzs_loh_PobierzKontrahentPunktPulaBindingSource)).EndInit();
@@ -401,8 +401,8 @@ namespace ProgramLojalnosciowy3.Kontrahent
         }
 
         private DevExpress.XtraEditors.GroupControl groupControl1;
-        private DevExpress.XtraGrid.GridControl grcNagordy;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvNagordy;
+        private DevExpress.XtraGrid.GridControl grcNagrody;
+        private DevExpress.XtraGrid.Views.Grid.GridView grvNagrody;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.LabelControl labelControl2;

@@ -309,7 +309,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
         private void btnZaznacz_Click(object sender, EventArgs e)
         {
             // Commits any pending cell edit so that the wydaj values read below are current.
-            grvNagordy.CloseEditor();
+            grvNagrody.CloseEditor();
             if (vrcZaznacz)
             {
                 foreach (DS_Nagroda.zzs_loh_PobierzNagrodyDoWydaniaRow vrw in dS_Nagroda.zzs_loh_PobierzNagrodyDoWydania)
@@ -341,7 +341,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
                 // Untick-all resets the total to zero instead of subtracting row by row.
                 vrcSuma = 0;
             }
-            grvNagordy.RefreshData();
+            grvNagrody.RefreshData();
             lblSumaPunktów.Text = vrcSuma.ToString();
         }
 

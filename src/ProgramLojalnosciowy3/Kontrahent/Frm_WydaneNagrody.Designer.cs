@@ -28,7 +28,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
             this.colOpis = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPunkty = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lblSumaPunktow = new DevExpress.XtraEditors.LabelControl();
-            this.lable66 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.lblData = new DevExpress.XtraEditors.LabelControl();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.lblPula = new DevExpress.XtraEditors.LabelControl();
@@ -48,7 +48,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
             // 
             this.groupControl1.Controls.Add(this.grcNagrody);
             this.groupControl1.Controls.Add(this.lblSumaPunktow);
-            this.groupControl1.Controls.Add(this.lable66);
+            this.groupControl1.Controls.Add(this.labelControl2);
             this.groupControl1.Controls.Add(this.lblData);
             this.groupControl1.Controls.Add(this.labelControl3);
             this.groupControl1.Controls.Add(this.lblPula);
@@ -138,13 +138,13 @@ namespace ProgramLojalnosciowy3.Kontrahent
             this.lblSumaPunktow.TabIndex = 5;
             this.lblSumaPunktow.Text = "lblSumapunktow";
             // 
-            // lable66
+            // labelControl2
             // 
-            this.lable66.Location = new System.Drawing.Point(365, 25);
-            this.lable66.Name = "lable66";
-            this.lable66.Size = new System.Drawing.Size(74, 13);
-            this.lable66.TabIndex = 4;
-            this.lable66.Text = "Suma punktów:";
+            this.labelControl2.Location = new System.Drawing.Point(365, 25);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(74, 13);
+            this.labelControl2.TabIndex = 4;
+            this.labelControl2.Text = "Suma punktów:";
             // 
             // lblData
             // 
@@ -230,7 +230,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
         private DevExpress.XtraGrid.GridControl grcNagrody;
         private DevExpress.XtraGrid.Views.Grid.GridView grvNagrody;
         private DevExpress.XtraEditors.LabelControl lblSumaPunktow;
-        private DevExpress.XtraEditors.LabelControl lable66;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.LabelControl lblData;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.LabelControl lblPula;

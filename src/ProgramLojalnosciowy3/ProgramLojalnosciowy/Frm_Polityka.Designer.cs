@@ -125,7 +125,7 @@ namespace ProgramLojalnosciowy3.ProgramLojalnosciowy
             // 
             this.frbitOgraniczPo.EditValue = "Wartości";
             this.frbitOgraniczPo.Location = new System.Drawing.Point(74, 103);
-            this.frbitOgraniczPo.Name = "frintOgraniczPo";
+            this.frbitOgraniczPo.Name = "frbitOgraniczPo";
             this.frbitOgraniczPo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.frbitOgraniczPo.Properties.Items.AddRange(new object[] {
@@ -134,13 +134,13 @@ namespace ProgramLojalnosciowy3.ProgramLojalnosciowy
             this.frbitOgraniczPo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.frbitOgraniczPo.Size = new System.Drawing.Size(180, 20);
             this.frbitOgraniczPo.TabIndex = 7;
-            this.frbitOgraniczPo.SelectedIndexChanged += new System.EventHandler(this.frintOgraniczPo_SelectedIndexChanged);
+            this.frbitOgraniczPo.SelectedIndexChanged += new System.EventHandler(this.frbitOgraniczPo_SelectedIndexChanged);
             // 
             // frbitCena
             // 
             this.frbitCena.EditValue = "Netto";
             this.frbitCena.Location = new System.Drawing.Point(393, 51);
-            this.frbitCena.Name = "frintCena";
+            this.frbitCena.Name = "frbitCena";
             this.frbitCena.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.frbitCena.Properties.Items.AddRange(new object[] {
@@ -154,7 +154,7 @@ namespace ProgramLojalnosciowy3.ProgramLojalnosciowy
             // 
             this.frbitPrzeliczajPo.EditValue = "Wartości";
             this.frbitPrzeliczajPo.Location = new System.Drawing.Point(74, 51);
-            this.frbitPrzeliczajPo.Name = "frintPrzeliczajPo";
+            this.frbitPrzeliczajPo.Name = "frbitPrzeliczajPo";
             this.frbitPrzeliczajPo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.frbitPrzeliczajPo.Properties.Items.AddRange(new object[] {
@@ -163,7 +163,7 @@ namespace ProgramLojalnosciowy3.ProgramLojalnosciowy
             this.frbitPrzeliczajPo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.frbitPrzeliczajPo.Size = new System.Drawing.Size(180, 20);
             this.frbitPrzeliczajPo.TabIndex = 3;
-            this.frbitPrzeliczajPo.SelectedIndexChanged += new System.EventHandler(this.frintPrzeliczajPo_SelectedIndexChanged);
+            this.frbitPrzeliczajPo.SelectedIndexChanged += new System.EventHandler(this.frbitPrzeliczajPo_SelectedIndexChanged);
             // 
             // frintGrupaTowarow
             // 
@@ -273,7 +273,7 @@ namespace ProgramLojalnosciowy3.ProgramLojalnosciowy
             // frdecOgraniczOdWartoscIlosc
             // 
             this.frdecOgraniczOdWartoscIlosc.Location = new System.Drawing.Point(393, 103);
-            this.frdecOgraniczOdWartoscIlosc.Name = "frintOgraniczOdWartoscIlosc";
+            this.frdecOgraniczOdWartoscIlosc.Name = "frdecOgraniczOdWartoscIlosc";
             this.frdecOgraniczOdWartoscIlosc.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.frdecOgraniczOdWartoscIlosc.Properties.DisplayFormat.FormatString = "n2";
@@ -286,7 +286,7 @@ namespace ProgramLojalnosciowy3.ProgramLojalnosciowy
             // frdecWartoscIlosc
             // 
             this.frdecWartoscIlosc.Location = new System.Drawing.Point(74, 77);
-            this.frdecWartoscIlosc.Name = "frintWartoscIlosc";
+            this.frdecWartoscIlosc.Name = "frdecWartoscIlosc";
             this.frdecWartoscIlosc.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.frdecWartoscIlosc.Properties.DisplayFormat.FormatString = "n2";

@@ -112,7 +112,7 @@ namespace ProgramLojalnosciowy3.ProgramLojalnosciowy
         /// The price choice is read-only only while both "Przeliczaj po" and "Ogranicz po" are on
         /// quantity (index 1). Switching either one back to value (index 0) unlocks it.
         /// </summary>
-        private void frintPrzeliczajPo_SelectedIndexChanged(object sender, EventArgs e)
+        private void frbitPrzeliczajPo_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (frbitPrzeliczajPo.SelectedIndex == 0)
             {
@@ -129,7 +129,7 @@ namespace ProgramLojalnosciowy3.ProgramLojalnosciowy
             }
         }
 
-        private void frintOgraniczPo_SelectedIndexChanged(object sender, EventArgs e)
+        private void frbitOgraniczPo_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (frbitOgraniczPo.SelectedIndex == 0)
             {
