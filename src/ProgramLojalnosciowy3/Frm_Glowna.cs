@@ -246,23 +246,23 @@ namespace ProgramLojalnosciowy3
                         // Bars are paired by BarName. A child bar whose name is not one of the
                         // main manager's bars (NarzedziaGora, MenuGlowne, PasekStanu,
                         // NarzedziaDol) is skipped.
-                        Bar vrgPasekMenu2 =
+                        Bar vrgPasekMenuGlowny =
                             frmBarManager.Bars[vrgPasekMenu.BarName];
-                        if (vrgPasekMenu2 != null)
+                        if (vrgPasekMenuGlowny != null)
                         {
                             if (vrpPodepnij == true)
                             {
                                 // UnMerge before Merge so repeated calls, such as after the
                                 // variant editor, do not stack the same items twice.
-                                vrgPasekMenu2.UnMerge();
-                                vrgPasekMenu2.Merge(vrgPasekMenu);
+                                vrgPasekMenuGlowny.UnMerge();
+                                vrgPasekMenuGlowny.Merge(vrgPasekMenu);
                                 // The child's own bar is hidden because its items now appear in
                                 // the matching main bar.
                                 vrgPasekMenu.Visible = false;
                             }
                             else
                             {
-                                vrgPasekMenu2.UnMerge();
+                                vrgPasekMenuGlowny.UnMerge();
                             }
                         }
                     }

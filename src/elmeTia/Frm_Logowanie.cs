@@ -183,13 +183,11 @@ namespace elmeTia
 					vrcPolaczenieSQL.Open();
 					vrlOdczyt = vrlPolecenieSQL.ExecuteReader();
 
-					object[] temp;
 					if(vrlOdczyt.HasRows)
 					{
 						while(vrlOdczyt.Read())
 						{
-							temp = new object[]{vrlOdczyt[0],vrlOdczyt[1],vrlOdczyt[2],vrlOdczyt[3],vrlOdczyt[4],vrlOdczyt[5]};
-							vrlPolaSQL = temp;
+							vrlPolaSQL = new object[]{vrlOdczyt[0],vrlOdczyt[1],vrlOdczyt[2],vrlOdczyt[3],vrlOdczyt[4],vrlOdczyt[5]};
 							vrcUzytkownicy.Rows.Add(vrlPolaSQL);
 						}
 					}
@@ -238,14 +236,12 @@ namespace elmeTia
 					vrcPolaczenieSQL.Open();
 					vrlOdczyt = vrlPolecenieSQL.ExecuteReader();
 
-					object[] temp;
 					if(vrlOdczyt.HasRows)
 					{
 						while(vrlOdczyt.Read())
 						{
 
-							temp = new object[]{vrlOdczyt[0],vrlOdczyt[1],vrlOdczyt[2]};
-							vrlPolaSQL = temp;
+							vrlPolaSQL = new object[]{vrlOdczyt[0],vrlOdczyt[1],vrlOdczyt[2]};
 							vrcUzytkownicy.Rows.Add(vrlPolaSQL);
 						}
 					}
@@ -302,10 +298,10 @@ namespace elmeTia
 				try
 				{
 					StringBuilder vrlHaslo = new StringBuilder();
-					Int16 vrlrKlucz = 123;
+					Int16 vrlKlucz = 123;
 
 					foreach(Char vrlZnak in frtxtHaslo.Text.ToCharArray())
-						vrlHaslo.Append(Convert.ToChar(Convert.ToInt16(vrlZnak) ^ vrlrKlucz));
+						vrlHaslo.Append(Convert.ToChar(Convert.ToInt16(vrlZnak) ^ vrlKlucz));
 
 					DataRow vrlUzytkownik = ((DataRowView)frintUzytkownik.Properties.GetDataSourceRowByKeyValue(frintUzytkownik.EditValue)).Row;
 					if(vrlUzytkownik["uz_haslo"].ToString() == vrlHaslo.ToString())

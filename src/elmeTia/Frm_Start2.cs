@@ -138,16 +138,14 @@ namespace elmeTia
             }
             else
             {
-                string lrParametry = this.vrcCiagPolaczenia;
+                string[] parametry = this.vrcCiagPolaczenia.Split(';');
 
-                string[] parametry = lrParametry.Split(';');
-
-                bool bol = false;
+                bool lrAutoryzacjaWindows = false;
 
                 if (this.vrcCiagPolaczenia.Contains("Integrated Security=True"))
                 {
                     frbitAutoryzacja.Checked = true;
-                    bol = true;
+                    lrAutoryzacjaWindows = true;
                     frtxtUzytkownik.Enabled = false;
                     frtxtHaslo.Enabled = false;
                 }
@@ -161,7 +159,7 @@ namespace elmeTia
                         lstFirma.Items.Add(parametr.Split('=')[1]);
                         groupControl2.Enabled = true;
                     }
-                    if (!bol && parametr.Contains("User ID="))
+                    if (!lrAutoryzacjaWindows && parametr.Contains("User ID="))
                         frtxtUzytkownik.Text = parametr.Split('=')[1];
                 }
 
@@ -252,15 +250,15 @@ namespace elmeTia
 
                 while (lrcWynik.Read() == true)
                 {
-                    SqlConnection lrcNoweConnenct = new SqlConnection(this.sqlConnection1.ConnectionString);
-                    SqlCommand lrcNoweZapytanie = lrcNoweConnenct.CreateCommand();
+                    SqlConnection lrcNowePolaczenie = new SqlConnection(this.sqlConnection1.ConnectionString);
+                    SqlCommand lrcNoweZapytanie = lrcNowePolaczenie.CreateCommand();
                     lrcNoweZapytanie.CommandType = CommandType.Text;
                     lrcNoweZapytanie.CommandText = lrcZapytanie;
                     // A database that cannot be read is reported and the scan goes on with the next.
                     try
                     {
-                        lrcNoweConnenct.Open();
-                        lrcNoweConnenct.ChangeDatabase(lrcWynik[0].ToString());
+                        lrcNowePolaczenie.Open();
+                        lrcNowePolaczenie.ChangeDatabase(lrcWynik[0].ToString());
 
                         object lrcFirma = lrcNoweZapytanie.ExecuteScalar();
                         if (lrcFirma != null)
@@ -272,7 +270,7 @@ namespace elmeTia
                     }
                     finally
                     {
-                        lrcNoweConnenct.Close();
+                        lrcNowePolaczenie.Close();
                     }
                 }
 
@@ -299,21 +297,21 @@ namespace elmeTia
             {
                 if (lstFirma.SelectedIndex > -1)
                 {
-                    StringBuilder lrcCiagPolacenia = new StringBuilder();
-                    lrcCiagPolacenia.Append("Data Source=");
-                    lrcCiagPolacenia.Append(this.frtxtSerwer.Text);
-                    lrcCiagPolacenia.Append(";Initial Catalog=");
-                    lrcCiagPolacenia.Append(this.lstFirma.SelectedItem.ToString());
+                    StringBuilder lrcCiagPolaczenia = new StringBuilder();
+                    lrcCiagPolaczenia.Append("Data Source=");
+                    lrcCiagPolaczenia.Append(this.frtxtSerwer.Text);
+                    lrcCiagPolaczenia.Append(";Initial Catalog=");
+                    lrcCiagPolaczenia.Append(this.lstFirma.SelectedItem.ToString());
                     if (this.frbitAutoryzacja.Checked == true)
-                        lrcCiagPolacenia.Append(";Integrated Security=True");
+                        lrcCiagPolaczenia.Append(";Integrated Security=True");
                     else
                     {
-                        lrcCiagPolacenia.Append(";Persist Security Info=True;User ID=");
-                        lrcCiagPolacenia.Append(this.frtxtUzytkownik.Text);
-                        lrcCiagPolacenia.Append(";Password=");
-                        lrcCiagPolacenia.Append(this.frtxtHaslo.Text);
+                        lrcCiagPolaczenia.Append(";Persist Security Info=True;User ID=");
+                        lrcCiagPolaczenia.Append(this.frtxtUzytkownik.Text);
+                        lrcCiagPolaczenia.Append(";Password=");
+                        lrcCiagPolaczenia.Append(this.frtxtHaslo.Text);
                     }
-                    lrcCiagPolacenia.Append(";Connect Timeout=180");
+                    lrcCiagPolaczenia.Append(";Connect Timeout=180");
 
                     try
                     {
@@ -329,13 +327,13 @@ namespace elmeTia
 
                         XmlNode lrcKorzen = lrcDokXML.DocumentElement;
 
-                        lrcKorzen["connectionStrings"].FirstChild.Attributes["connectionString"].Value = lrcCiagPolacenia.ToString();
+                        lrcKorzen["connectionStrings"].FirstChild.Attributes["connectionString"].Value = lrcCiagPolaczenia.ToString();
 
                         foreach (XmlNode node in lrcKorzen)
                         {
                             if (node.Name == "applicationSettings")
                             {
-                                foreach (XmlNode node2 in (XmlNode)node.FirstChild)
+                                foreach (XmlNode node2 in node.FirstChild)
                                 {
                                     switch (node2.Attributes["name"].Value)
                                     {
@@ -363,7 +361,7 @@ namespace elmeTia
                     {
                         try
                         {
-                            this.sqlConnection1.ConnectionString = lrcCiagPolacenia.ToString();
+                            this.sqlConnection1.ConnectionString = lrcCiagPolaczenia.ToString();
                             SqlCommand lrcPolecenie = this.sqlConnection1.CreateCommand();
                             lrcPolecenie.CommandType = CommandType.Text;
                             this.sqlConnection1.Open();

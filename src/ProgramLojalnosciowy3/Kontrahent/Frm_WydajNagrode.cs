@@ -83,11 +83,11 @@ namespace ProgramLojalnosciowy3.Kontrahent
                 // example, rewards of 100, 250 and 50 give 400, which passes against 500.
                 if (vrcSuma <= Convert.ToInt32(lblPunkty.Text))
                 {
-                    elmeTia.Administracja.Cl_Parametr vrpParametr = new elmeTia.Administracja.Cl_Parametr();
-                    vrpParametr.Zaladuj();
+                    elmeTia.Administracja.Cl_Parametr vrlParametr = new elmeTia.Administracja.Cl_Parametr();
+                    vrlParametr.Zaladuj();
                     // The warehouse document is created only when the "Sfera" parameter equals
                     // "Tak".
-                    if (vrpParametr.Pobierz("Sfera").Wartosc.ToString().Equals("Tak"))
+                    if (vrlParametr.Pobierz("Sfera").Wartosc.ToString().Equals("Tak"))
                     {
 
                         vrcSfera = new elmeTia.Sfera.Cl_SferaGT1();
@@ -104,7 +104,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
                             InsERT.SuDokument vrzDokument;
                             // "RW" selects an RW document; any other value of "WZCzyRW" selects
                             // WZ.
-                            if (vrpParametr.Pobierz("WZCzyRW").Wartosc.ToString().Equals("RW"))
+                            if (vrlParametr.Pobierz("WZCzyRW").Wartosc.ToString().Equals("RW"))
                             {
                                 vrzDokument = vrcSfera.Subiekt.SuDokumentyManager.DodajRW();
                             }
@@ -216,7 +216,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
                             vrcSqlCom.ExecuteNonQuery();
                             // The cast needs the procedure to return an integer; a missing return
                             // value throws here and goes to the rollback.
-                            Int32 vrInt = (Int32)vrcSqlCom.Parameters["@Return"].Value;
+                            Int32 vrlDzId = (Int32)vrcSqlCom.Parameters["@Return"].Value;
                             vrcSqlCom2.Connection = vrcSqlCon;
                             vrcSqlCom2.Transaction = sqlTran;
                             vrcSqlCom2.CommandType = System.Data.CommandType.StoredProcedure;
@@ -226,7 +226,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
 
                             // One command is reused for all links, and only @NaId changes per
                             // ticked row.
-                            vrcSqlCom2.Parameters["@DzId"].Value = vrInt;
+                            vrcSqlCom2.Parameters["@DzId"].Value = vrlDzId;
 
                             foreach (DS_Nagroda.zzs_loh_PobierzNagrodyDoWydaniaRow vrw in dS_Nagroda.zzs_loh_PobierzNagrodyDoWydania)
                             {
@@ -302,7 +302,7 @@ namespace ProgramLojalnosciowy3.Kontrahent
         private void btnWydaj_Click(object sender, EventArgs e)
         {
             // DialogResult is set only on success, so a failed payout leaves the dialog open.
-            if((Boolean)Wydaj())
+            if(Wydaj())
             this.DialogResult = DialogResult.OK;
         }
 

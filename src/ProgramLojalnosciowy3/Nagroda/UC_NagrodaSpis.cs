@@ -130,12 +130,12 @@ namespace ProgramLojalnosciowy3.Nagroda
         /// </summary>
         private void btnDodajNagrode_Click(object sender, EventArgs e)
         {
-            Frm_ZdefiniujNagrode nagrode = new Frm_ZdefiniujNagrode();
-            if (nagrode.ShowDialog() == DialogResult.OK)
+            Frm_ZdefiniujNagrode frmNagroda = new Frm_ZdefiniujNagrode();
+            if (frmNagroda.ShowDialog() == DialogResult.OK)
             {
                 this.Odswiez();
             }
-            nagrode.Dispose();
+            frmNagroda.Dispose();
         }
 
         private void btnEdytujNagrode_Click(object sender, EventArgs e)
@@ -172,7 +172,7 @@ namespace ProgramLojalnosciowy3.Nagroda
         {
             if (this.zzs_loh_PobierzNagrodaListaBindingSource.Position > -1)
             {
-                Frm_EdytujNagrode nagrode = new Frm_EdytujNagrode {
+                Frm_EdytujNagrode frmEdycja = new Frm_EdytujNagrode {
                     NagrodaId = ((DS_Nagroda.zzs_loh_PobierzNagrodaListaRow)((DataRowView)this.zzs_loh_PobierzNagrodaListaBindingSource.Current).Row).na_id,
                     Nazwa = ((DS_Nagroda.zzs_loh_PobierzNagrodaListaRow)((DataRowView)this.zzs_loh_PobierzNagrodaListaBindingSource.Current).Row).nazwa,
                     Symbol = ((DS_Nagroda.zzs_loh_PobierzNagrodaListaRow)((DataRowView)this.zzs_loh_PobierzNagrodaListaBindingSource.Current).Row).symbol,
@@ -180,11 +180,11 @@ namespace ProgramLojalnosciowy3.Nagroda
                     Punkty = ((DS_Nagroda.zzs_loh_PobierzNagrodaListaRow)((DataRowView)this.zzs_loh_PobierzNagrodaListaBindingSource.Current).Row).na_punkty,
                     PulaId = (int)this.frintPulaPunktow.EditValue
                 };
-                if (nagrode.ShowDialog() == DialogResult.OK)
+                if (frmEdycja.ShowDialog() == DialogResult.OK)
                 {
                     this.Odswiez();
                 }
-                nagrode.Dispose();
+                frmEdycja.Dispose();
             }
             else
             {
@@ -228,7 +228,7 @@ namespace ProgramLojalnosciowy3.Nagroda
         private void InitializeComponent()
         {
             this.components = new Container();
-            ComponentResourceManager manager = new ComponentResourceManager(typeof(UC_NagrodaSpis));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(UC_NagrodaSpis));
             this.groupControl1 = new GroupControl();
             this.grcNagrody = new GridControl();
             this.zzs_loh_PobierzNagrodaListaBindingSource = new BindingSource(this.components);
@@ -297,15 +297,15 @@ namespace ProgramLojalnosciowy3.Nagroda
             this.groupControl1.Dock = DockStyle.Fill;
             this.groupControl1.Location = new Point(0, 0);
             this.groupControl1.Name = "groupControl1";
-            this.groupControl1.Size = new Size(0x3e8, 0x23c);
+            this.groupControl1.Size = new Size(1000, 572);
             this.groupControl1.TabIndex = 0;
             this.groupControl1.Text = "Spis nagród";
             this.grcNagrody.DataSource = this.zzs_loh_PobierzNagrodaListaBindingSource;
             this.grcNagrody.Dock = DockStyle.Fill;
-            this.grcNagrody.Location = new Point(2, 0x30);
+            this.grcNagrody.Location = new Point(2, 48);
             this.grcNagrody.MainView = this.grvNagrody;
             this.grcNagrody.Name = "grcNagrody";
-            this.grcNagrody.Size = new Size(0x3e4, 0x20a);
+            this.grcNagrody.Size = new Size(996, 522);
             this.grcNagrody.TabIndex = 1;
             this.grcNagrody.ViewCollection.AddRange(new BaseView[] { this.grvNagrody });
             this.grcNagrody.MouseDoubleClick += new MouseEventHandler(this.grcNagrody_MouseDoubleClick);
@@ -336,19 +336,19 @@ namespace ProgramLojalnosciowy3.Nagroda
             this.colsymbol.Name = "colsymbol";
             this.colsymbol.Visible = true;
             this.colsymbol.VisibleIndex = 0;
-            this.colsymbol.Width = 0xd5;
+            this.colsymbol.Width = 213;
             this.colnazwa.Caption = "Nazwa";
             this.colnazwa.FieldName = "nazwa";
             this.colnazwa.Name = "colnazwa";
             this.colnazwa.Visible = true;
             this.colnazwa.VisibleIndex = 1;
-            this.colnazwa.Width = 0xc0;
+            this.colnazwa.Width = 192;
             this.colopis.Caption = "Opis";
             this.colopis.FieldName = "opis";
             this.colopis.Name = "colopis";
             this.colopis.Visible = true;
             this.colopis.VisibleIndex = 2;
-            this.colopis.Width = 0x1c4;
+            this.colopis.Width = 452;
             this.collogo.FieldName = "logo";
             this.collogo.Name = "collogo";
             this.collogo.OptionsColumn.ShowInCustomizationForm = false;
@@ -357,7 +357,7 @@ namespace ProgramLojalnosciowy3.Nagroda
             this.colna_punkty.Name = "colna_punkty";
             this.colna_punkty.Visible = true;
             this.colna_punkty.VisibleIndex = 3;
-            this.colna_punkty.Width = 0x76;
+            this.colna_punkty.Width = 118;
             this.layoutControl1.Controls.Add(this.frintPulaPunktow);
             this.layoutControl1.Controls.Add(this.labelControl1);
             this.layoutControl1.Controls.Add(this.btnUsunNagrode);
@@ -365,17 +365,17 @@ namespace ProgramLojalnosciowy3.Nagroda
             this.layoutControl1.Controls.Add(this.btnDodajNagrode);
             this.layoutControl1.Controls.Add(this.lookUpEdit1);
             this.layoutControl1.Dock = DockStyle.Top;
-            this.layoutControl1.Location = new Point(2, 0x16);
+            this.layoutControl1.Location = new Point(2, 22);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
-            this.layoutControl1.Size = new Size(0x3e4, 0x1a);
+            this.layoutControl1.Size = new Size(996, 26);
             this.layoutControl1.TabIndex = 0;
             this.layoutControl1.Text = "layoutControl1";
-            this.frintPulaPunktow.Location = new Point(0x22, 2);
+            this.frintPulaPunktow.Location = new Point(34, 2);
             this.frintPulaPunktow.MenuManager = this.barManager1;
             this.frintPulaPunktow.Name = "frintPulaPunktow";
             this.frintPulaPunktow.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
-            this.frintPulaPunktow.Properties.Columns.AddRange(new LookUpColumnInfo[] { new LookUpColumnInfo("pu_symbol", "Symbol", 0x3d, FormatType.None, "", true, HorzAlignment.Near) });
+            this.frintPulaPunktow.Properties.Columns.AddRange(new LookUpColumnInfo[] { new LookUpColumnInfo("pu_symbol", "Symbol", 61, FormatType.None, "", true, HorzAlignment.Near) });
             this.frintPulaPunktow.Properties.DataSource = this.zzslojPobierzPuleBindingSource;
             this.frintPulaPunktow.Properties.DisplayMember = "pu_symbol";
             this.frintPulaPunktow.Properties.ValueMember = "pu_id";
@@ -409,58 +409,58 @@ namespace ProgramLojalnosciowy3.Nagroda
             this.tblRekordow.TextAlignment = StringAlignment.Near;
             this.barDockControlTop.Dock = DockStyle.Top;
             this.barDockControlTop.Location = new Point(0, 0);
-            this.barDockControlTop.Size = new Size(0x3e8, 0);
+            this.barDockControlTop.Size = new Size(1000, 0);
             this.barDockControlBottom.Dock = DockStyle.Bottom;
-            this.barDockControlBottom.Location = new Point(0, 0x23c);
-            this.barDockControlBottom.Size = new Size(0x3e8, 0x1c);
+            this.barDockControlBottom.Location = new Point(0, 572);
+            this.barDockControlBottom.Size = new Size(1000, 28);
             this.barDockControlLeft.Dock = DockStyle.Left;
             this.barDockControlLeft.Location = new Point(0, 0);
-            this.barDockControlLeft.Size = new Size(0, 0x23c);
+            this.barDockControlLeft.Size = new Size(0, 572);
             this.barDockControlRight.Dock = DockStyle.Right;
-            this.barDockControlRight.Location = new Point(0x3e8, 0);
-            this.barDockControlRight.Size = new Size(0, 0x23c);
+            this.barDockControlRight.Location = new Point(1000, 0);
+            this.barDockControlRight.Size = new Size(0, 572);
             this.zzslojPobierzPuleBindingSource.DataMember = "zzs_loh_PobierzPule";
             this.zzslojPobierzPuleBindingSource.DataSource = this.dS_Pula;
             this.dS_Pula.DataSetName = "DS_Pula";
             this.dS_Pula.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             this.labelControl1.Location = new Point(2, 2);
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new Size(0x1c, 0x16);
+            this.labelControl1.Size = new Size(28, 22);
             this.labelControl1.StyleController = this.layoutControl1;
             this.labelControl1.TabIndex = 2;
             this.labelControl1.Text = "   Pula:";
             this.btnUsunNagrode.ImageIndex = 1;
             this.btnUsunNagrode.ImageList = this.imageButtonsItem;
-            this.btnUsunNagrode.Location = new Point(0x372, 2);
+            this.btnUsunNagrode.Location = new Point(882, 2);
             this.btnUsunNagrode.Name = "btnUsunNagrode";
-            this.btnUsunNagrode.Size = new Size(0x70, 0x16);
+            this.btnUsunNagrode.Size = new Size(112, 22);
             this.btnUsunNagrode.StyleController = this.layoutControl1;
             this.btnUsunNagrode.TabIndex = 2;
             this.btnUsunNagrode.Text = "Usuń nagrode";
             this.btnUsunNagrode.Click += new EventHandler(this.btnUsunNagrode_Click);
-            this.imageButtonsItem.ImageStream = (ImageCollectionStreamer) manager.GetObject("imageButtonsItem.ImageStream");
+            this.imageButtonsItem.ImageStream = (ImageCollectionStreamer) resources.GetObject("imageButtonsItem.ImageStream");
             this.imageButtonsItem.Images.SetKeyName(0, "112_Plus_Green_16x16_72.png");
             this.imageButtonsItem.Images.SetKeyName(1, "delete.png");
             this.imageButtonsItem.Images.SetKeyName(2, "icon_edit-page_40.gif");
             this.btnEdytujNagrode.ImageIndex = 2;
             this.btnEdytujNagrode.ImageList = this.imageButtonsItem;
-            this.btnEdytujNagrode.Location = new Point(0x2fe, 2);
+            this.btnEdytujNagrode.Location = new Point(766, 2);
             this.btnEdytujNagrode.Name = "btnEdytujNagrode";
-            this.btnEdytujNagrode.Size = new Size(0x70, 0x16);
+            this.btnEdytujNagrode.Size = new Size(112, 22);
             this.btnEdytujNagrode.StyleController = this.layoutControl1;
             this.btnEdytujNagrode.TabIndex = 1;
             this.btnEdytujNagrode.Text = "Edytuj nagrodę";
             this.btnEdytujNagrode.Click += new EventHandler(this.btnEdytujNagrode_Click);
             this.btnDodajNagrode.ImageIndex = 0;
             this.btnDodajNagrode.ImageList = this.imageButtonsItem;
-            this.btnDodajNagrode.Location = new Point(0x28b, 2);
+            this.btnDodajNagrode.Location = new Point(651, 2);
             this.btnDodajNagrode.Name = "btnDodajNagrode";
-            this.btnDodajNagrode.Size = new Size(0x6f, 0x16);
+            this.btnDodajNagrode.Size = new Size(111, 22);
             this.btnDodajNagrode.StyleController = this.layoutControl1;
             this.btnDodajNagrode.TabIndex = 4;
             this.btnDodajNagrode.Text = "Dodaj nagrodę";
             this.btnDodajNagrode.Click += new EventHandler(this.btnDodajNagrode_Click);
-            this.lookUpEdit1.Location = new Point(0x63, 2);
+            this.lookUpEdit1.Location = new Point(99, 2);
             this.lookUpEdit1.MenuManager = this.barManager1;
             this.lookUpEdit1.Name = "lookUpEdit1";
             this.lookUpEdit1.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
@@ -474,17 +474,17 @@ namespace ProgramLojalnosciowy3.Nagroda
             this.layoutControlGroup1.Location = new Point(0, 0);
             this.layoutControlGroup1.Name = "layoutControlGroup1";
             this.layoutControlGroup1.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
-            this.layoutControlGroup1.Size = new Size(0x3e4, 0x1a);
+            this.layoutControlGroup1.Size = new Size(996, 26);
             this.layoutControlGroup1.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
             this.layoutControlGroup1.Text = "layoutControlGroup1";
             this.layoutControlGroup1.TextVisible = false;
             this.layoutControlItem1.Control = this.btnEdytujNagrode;
             this.layoutControlItem1.CustomizationFormText = "layoutControlItem1";
-            this.layoutControlItem1.Location = new Point(0x2fc, 0);
-            this.layoutControlItem1.MaxSize = new Size(0x74, 0x1a);
-            this.layoutControlItem1.MinSize = new Size(0x74, 0x1a);
+            this.layoutControlItem1.Location = new Point(764, 0);
+            this.layoutControlItem1.MaxSize = new Size(116, 26);
+            this.layoutControlItem1.MinSize = new Size(116, 26);
             this.layoutControlItem1.Name = "layoutControlItem1";
-            this.layoutControlItem1.Size = new Size(0x74, 0x1a);
+            this.layoutControlItem1.Size = new Size(116, 26);
             this.layoutControlItem1.SizeConstraintsType = SizeConstraintsType.Custom;
             this.layoutControlItem1.Text = "layoutControlItem1";
             this.layoutControlItem1.TextSize = new Size(0, 0);
@@ -493,31 +493,31 @@ namespace ProgramLojalnosciowy3.Nagroda
             this.layoutControlItem2.Control = this.btnUsunNagrode;
             this.layoutControlItem2.CustomizationFormText = "layoutControlItem2";
             this.layoutControlItem2.Location = new Point(880, 0);
-            this.layoutControlItem2.MaxSize = new Size(0x74, 0x1a);
-            this.layoutControlItem2.MinSize = new Size(0x74, 0x1a);
+            this.layoutControlItem2.MaxSize = new Size(116, 26);
+            this.layoutControlItem2.MinSize = new Size(116, 26);
             this.layoutControlItem2.Name = "layoutControlItem2";
-            this.layoutControlItem2.Size = new Size(0x74, 0x1a);
+            this.layoutControlItem2.Size = new Size(116, 26);
             this.layoutControlItem2.SizeConstraintsType = SizeConstraintsType.Custom;
             this.layoutControlItem2.Text = "layoutControlItem2";
             this.layoutControlItem2.TextSize = new Size(0, 0);
             this.layoutControlItem2.TextToControlDistance = 0;
             this.layoutControlItem2.TextVisible = false;
             this.emptySpaceItem1.CustomizationFormText = "emptySpaceItem1";
-            this.emptySpaceItem1.Location = new Point(0xa6, 0);
-            this.emptySpaceItem1.MaxSize = new Size(0, 0x1a);
-            this.emptySpaceItem1.MinSize = new Size(10, 0x1a);
+            this.emptySpaceItem1.Location = new Point(166, 0);
+            this.emptySpaceItem1.MaxSize = new Size(0, 26);
+            this.emptySpaceItem1.MinSize = new Size(10, 26);
             this.emptySpaceItem1.Name = "emptySpaceItem1";
-            this.emptySpaceItem1.Size = new Size(0x1e3, 0x1a);
+            this.emptySpaceItem1.Size = new Size(483, 26);
             this.emptySpaceItem1.SizeConstraintsType = SizeConstraintsType.Custom;
             this.emptySpaceItem1.Text = "emptySpaceItem1";
             this.emptySpaceItem1.TextSize = new Size(0, 0);
             this.layoutControlItem3.Control = this.btnDodajNagrode;
             this.layoutControlItem3.CustomizationFormText = "layoutControlItem3";
-            this.layoutControlItem3.Location = new Point(0x289, 0);
-            this.layoutControlItem3.MaxSize = new Size(0x73, 0x1a);
-            this.layoutControlItem3.MinSize = new Size(0x73, 0x1a);
+            this.layoutControlItem3.Location = new Point(649, 0);
+            this.layoutControlItem3.MaxSize = new Size(115, 26);
+            this.layoutControlItem3.MinSize = new Size(115, 26);
             this.layoutControlItem3.Name = "layoutControlItem3";
-            this.layoutControlItem3.Size = new Size(0x73, 0x1a);
+            this.layoutControlItem3.Size = new Size(115, 26);
             this.layoutControlItem3.SizeConstraintsType = SizeConstraintsType.Custom;
             this.layoutControlItem3.Text = "layoutControlItem3";
             this.layoutControlItem3.TextSize = new Size(0, 0);
@@ -526,10 +526,10 @@ namespace ProgramLojalnosciowy3.Nagroda
             this.layoutControlItem4.Control = this.labelControl1;
             this.layoutControlItem4.CustomizationFormText = "layoutControlItem4";
             this.layoutControlItem4.Location = new Point(0, 0);
-            this.layoutControlItem4.MaxSize = new Size(0x20, 0x1a);
-            this.layoutControlItem4.MinSize = new Size(0x20, 0x1a);
+            this.layoutControlItem4.MaxSize = new Size(32, 26);
+            this.layoutControlItem4.MinSize = new Size(32, 26);
             this.layoutControlItem4.Name = "layoutControlItem4";
-            this.layoutControlItem4.Size = new Size(0x20, 0x1a);
+            this.layoutControlItem4.Size = new Size(32, 26);
             this.layoutControlItem4.SizeConstraintsType = SizeConstraintsType.Custom;
             this.layoutControlItem4.Text = "layoutControlItem4";
             this.layoutControlItem4.TextSize = new Size(0, 0);
@@ -537,11 +537,11 @@ namespace ProgramLojalnosciowy3.Nagroda
             this.layoutControlItem4.TextVisible = false;
             this.layoutControlItem5.Control = this.frintPulaPunktow;
             this.layoutControlItem5.CustomizationFormText = "layoutControlItem5";
-            this.layoutControlItem5.Location = new Point(0x20, 0);
-            this.layoutControlItem5.MaxSize = new Size(0x86, 0x1a);
-            this.layoutControlItem5.MinSize = new Size(0x86, 0x1a);
+            this.layoutControlItem5.Location = new Point(32, 0);
+            this.layoutControlItem5.MaxSize = new Size(134, 26);
+            this.layoutControlItem5.MinSize = new Size(134, 26);
             this.layoutControlItem5.Name = "layoutControlItem5";
-            this.layoutControlItem5.Size = new Size(0x86, 0x1a);
+            this.layoutControlItem5.Size = new Size(134, 26);
             this.layoutControlItem5.SizeConstraintsType = SizeConstraintsType.Custom;
             this.layoutControlItem5.Text = "layoutControlItem5";
             this.layoutControlItem5.TextSize = new Size(0, 0);
@@ -554,7 +554,7 @@ namespace ProgramLojalnosciowy3.Nagroda
             this.emptySpaceItem2.CustomizationFormText = "emptySpaceItem1";
             this.emptySpaceItem2.Location = new Point(0, 0);
             this.emptySpaceItem2.Name = "emptySpaceItem1";
-            this.emptySpaceItem2.Size = new Size(0x288, 0x1a);
+            this.emptySpaceItem2.Size = new Size(648, 26);
             this.emptySpaceItem2.Text = "emptySpaceItem1";
             this.emptySpaceItem2.TextSize = new Size(0, 0);
             this.zzs_loh_PobierzPuleTableAdapter.ClearBeforeFill = true;
@@ -566,7 +566,7 @@ namespace ProgramLojalnosciowy3.Nagroda
             base.Controls.Add(this.barDockControlBottom);
             base.Controls.Add(this.barDockControlTop);
             base.Name = "UC_NagrodaSpis";
-            base.Size = new Size(0x3e8, 600);
+            base.Size = new Size(1000, 600);
             base.Load += new EventHandler(this.UC_NagrodaSpis_Load);
             this.groupControl1.EndInit();
             this.groupControl1.ResumeLayout(false);
@@ -603,16 +603,16 @@ namespace ProgramLojalnosciowy3.Nagroda
             // Remember the focused reward's id before the refill, because Fill replaces every row
             // and the focus would otherwise be lost. If that reward no longer exists,
             // LocateByValue finds no row and no real row gets focus.
-            object rowCellValue = this.grvNagrody.GetRowCellValue(this.grvNagrody.FocusedRowHandle, this.grvNagrody.Columns["na_id"]);
+            object lrcNagrodaId = this.grvNagrody.GetRowCellValue(this.grvNagrody.FocusedRowHandle, this.grvNagrody.Columns["na_id"]);
             // With no pool selected, EditValue is null and the list is filled for no pool.
             this.zzs_loh_PobierzNagrodaListaTableAdapter.Fill(this.dS_Nagroda.zzs_loh_PobierzNagrodaLista, (int?)this.frintPulaPunktow.EditValue);
             // Refilling the pool table can reset the lookup's value, so the selected pool is saved
             // here and set back after the refill. Setting it back refills the rewards, so the focus
             // is restored after it.
-            object editValue = this.frintPulaPunktow.EditValue;
+            object lrcPulaId = this.frintPulaPunktow.EditValue;
             this.zzs_loh_PobierzPuleTableAdapter.Fill(this.dS_Pula.zzs_loh_PobierzPule);
-            this.frintPulaPunktow.EditValue = editValue;
-            this.grvNagrody.FocusedRowHandle = this.grvNagrody.LocateByValue(0, this.grvNagrody.Columns["na_id"], rowCellValue);
+            this.frintPulaPunktow.EditValue = lrcPulaId;
+            this.grvNagrody.FocusedRowHandle = this.grvNagrody.LocateByValue(0, this.grvNagrody.Columns["na_id"], lrcNagrodaId);
         }
 
         private void UC_NagrodaSpis_Load(object sender, EventArgs e)
