@@ -133,13 +133,13 @@ namespace ProgramLojalnosciowy3.ProgramLojalnosciowy
         }
 
         /// <summary>
-        /// Pobranie danych do busniesobjectow na podstawie procedur sklepowych
+        /// Pobranie danych do DataSetów na podstawie procedur składowanych
         /// </summary>
         void Zaladuj()
         {
 
  
-            /// uzupelnienie busbussineman
+            // uzupelnienie DataSetów
             zzs_loh_PobierzPuleTableAdapter.Fill(dS_Pula.zzs_loh_PobierzPule);
 
             sp_knt_CechaSlownikPobierzTableAdapter.Fill(dS_Kontrahent.sp_knt_CechaSlownikPobierz);
