@@ -382,11 +382,11 @@ namespace DevExpress.XtraEditors.Repository
         object vrcSource;
         IBindingList vrcWatched;
         string vrcDisplay = "", vrcValue = "";
-        int vrcRows = 7, vrcWidth;
+        int vrcDropDownRows = 7, vrcWidth;
         public object DataSource { get { return vrcSource; } set { Set(ref vrcSource, value); } }
         public string DisplayMember { get { return vrcDisplay; } set { Set(ref vrcDisplay, value ?? ""); } }
         public string ValueMember { get { return vrcValue; } set { Set(ref vrcValue, value ?? ""); } }
-        public int DropDownRows { get { return vrcRows; } set { Set(ref vrcRows, value); } }
+        public int DropDownRows { get { return vrcDropDownRows; } set { Set(ref vrcDropDownRows, value); } }
         public int PopupWidth { get { return vrcWidth; } set { Set(ref vrcWidth, value); } }
         public List<LookUpColumnInfo> Columns { get; } = new List<LookUpColumnInfo>();
         // The data source's rows; list changes refresh the owner.
@@ -421,38 +421,38 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         readonly Dictionary<Control, ErrorType> vrcErrors = new Dictionary<Control, ErrorType>();
         readonly Dictionary<Control, ErrorIconAlignment> vrcAlign = new Dictionary<Control, ErrorIconAlignment>();
-        readonly Dictionary<ErrorType, ErrorProvider> vrcShow = new Dictionary<ErrorType, ErrorProvider>();
+        readonly Dictionary<ErrorType, ErrorProvider> vrcProviders = new Dictionary<ErrorType, ErrorProvider>();
         public DXErrorProvider(IContainer c) { c?.Add(this); }
         public ContainerControl ContainerControl { get; set; }
-        ErrorProvider P(ErrorType t)
+        ErrorProvider Provider(ErrorType t)
         {
             ErrorProvider p;
-            if (!vrcShow.TryGetValue(t, out p))
+            if (!vrcProviders.TryGetValue(t, out p))
             {
-                vrcShow[t] = p = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+                vrcProviders[t] = p = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
                 if (t == ErrorType.Warning) p.Icon = SystemIcons.Warning;
             }
             return p;
         }
         public void SetError(Control c, string text, ErrorType t)
         {
-            foreach (ErrorProvider p in vrcShow.Values) p.SetError(c, "");
+            foreach (ErrorProvider p in vrcProviders.Values) p.SetError(c, "");
             vrcErrors.Remove(c);
             if (string.IsNullOrEmpty(text)) return;
             vrcErrors[c] = t;
             ErrorIconAlignment a;
-            if (vrcAlign.TryGetValue(c, out a)) P(t).SetIconAlignment(c, a);
-            P(t).SetError(c, text);
+            if (vrcAlign.TryGetValue(c, out a)) Provider(t).SetIconAlignment(c, a);
+            Provider(t).SetError(c, text);
         }
         public void SetIconAlignment(Control c, ErrorIconAlignment a)
         {
             vrcAlign[c] = a;
             ErrorType t;
-            if (vrcErrors.TryGetValue(c, out t)) P(t).SetIconAlignment(c, a);
+            if (vrcErrors.TryGetValue(c, out t)) Provider(t).SetIconAlignment(c, a);
         }
         public void ClearErrors()
         {
-            foreach (KeyValuePair<Control, ErrorType> e in vrcErrors) P(e.Value).SetError(e.Key, "");
+            foreach (KeyValuePair<Control, ErrorType> e in vrcErrors) Provider(e.Value).SetError(e.Key, "");
             vrcErrors.Clear();
         }
         public bool HasErrorsOfType(ErrorType t) { return vrcErrors.ContainsValue(t); }
