@@ -137,7 +137,7 @@ namespace DevExpress.XtraEditors
         {
             Box.ReadOnly = vrcProps.ReadOnly;
             Box.Increment = vrcProps.ReadOnly ? 0 : 1;
-            Box.DecimalPlaces = Properties.Precision;
+            if (Box.DecimalPlaces != Properties.Precision) Box.DecimalPlaces = Properties.Precision;
         }
     }
 

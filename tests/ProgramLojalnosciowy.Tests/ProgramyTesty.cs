@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -75,7 +76,11 @@ namespace ProgramLojalnosciowy.Tests
                         });
                         Wspolne.Wywolaj(f, "btnWybierzTowar_Click", null, EventArgs.Empty);
                         Wspolne.Pole<CalcEdit>(f, "frdecWartoscIlosc").Value = 100;
-                        Wspolne.Pole<CalcEdit>(f, "frintLiczbaPunktow").Value = 5;
+                        // Punkty wpisane jak przez użytkownika: jeden znak w polu tekstowym edytora, potem zmiana fokusu.
+                        TextBox lrcPunkty = Wspolne.Pole<NumericUpDown>(Wspolne.Pole<CalcEdit>(f, "frintLiczbaPunktow"), "vrcIn").Controls.OfType<TextBox>().Single();
+                        lrcPunkty.Focus();
+                        lrcPunkty.Text = "5";
+                        Wspolne.Pole<CalcEdit>(f, "frdecOgraniczOdWartoscIlosc").Focus();
                         Wspolne.Pole<CalcEdit>(f, "frdecOgraniczOdWartoscIlosc").Value = 0;
                         Wspolne.Wywolaj(f, "btnZapisz_Click", null, EventArgs.Empty);
                         if (f.DialogResult == DialogResult.None) f.DialogResult = DialogResult.Cancel;
@@ -86,6 +91,7 @@ namespace ProgramLojalnosciowy.Tests
                 Assert.Contains("Towary oraz grupy muszą być unikatowe", Wspolne.Komunikaty);
                 Assert.Equal(1, Wspolne.Pole<GridView>(lrcPanel, "grvPolityki").RowCount);
                 Assert.Equal("KAW-01", Wspolne.Pole<GridView>(lrcPanel, "grvPolityki").GetRowCellValue(0, Wspolne.Pole<GridView>(lrcPanel, "grvPolityki").Columns["tw_Symbol"]));
+                Assert.Equal(5, Convert.ToInt32(Wspolne.Pole<GridView>(lrcPanel, "grvPolityki").GetRowCellValue(0, Wspolne.Pole<GridView>(lrcPanel, "grvPolityki").Columns["po_punkty"])));
 
                 // Zatwierdzenie, przeliczenie punktów (Tak, potem Nie na "przerwać?"), dezaktywacja.
                 Wspolne.Odpowiadaj();
